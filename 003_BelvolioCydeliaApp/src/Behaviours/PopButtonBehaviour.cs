@@ -1,0 +1,36 @@
+using Xamarin.Forms;
+
+namespace Belvolio.Cydelia.App.Behaviours
+{
+	public class PopButtonBehaviour : Behavior<View>
+	{
+		protected override void OnAttachedTo(View view)
+		{
+			base.OnAttachedTo(view);
+
+			// On Button Tapped, pop
+			var recogniser = new TapGestureRecognizer();
+
+			// Grow to 110% and then back, each step AnimationTimeMS (100 ms), so one tap pops for
+			// about 200 ms.
+			recogniser.Tapped += async (sender, e) =>
+			{
+				try
+				{
+					await view.ScaleTo(1.1, Constants.AnimationTimeMS);
+					await view.ScaleTo(1, Constants.AnimationTimeMS);
+				}
+				catch
+				{
+				}
+			};
+			
+			view.GestureRecognizers.Add(recogniser);
+		}
+
+		protected override void OnDetachingFrom(View view)
+		{
+			base.OnDetachingFrom(view);
+		}
+	}
+}

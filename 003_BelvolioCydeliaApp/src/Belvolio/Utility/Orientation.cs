@@ -1,0 +1,15 @@
+namespace Belvolio.Utility
+{
+    public enum Orientation
+    {
+        /// <summary>
+        /// Unknown is the default (0), used before any orientation is known.
+        /// </summary>
+        Unknown,
+        Portrait,
+        Landscape,
+        ReversePortrait,
+        ReverseLandscape,
+        Precise
+    }
+}

@@ -1,0 +1,20 @@
+using Belvolio.Cydelia.App.ViewModels;
+
+using Xamarin;
+using Xamarin.Forms;
+
+using Rox.Xamarin.Video.Portable;
+
+namespace Belvolio.Cydelia.App.Views
+{
+	/// <summary>
+	/// Abstract: concrete pages derive from this and supply the layout.
+	/// </summary>
+	public abstract class MyVideoDetailsPageBase : BoundContentPage<VideoDetailsViewModel>
+	{
+        protected MyVideoDetailsPageBase()
+		{
+
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Rox.Xamarin.Video.Portable;
+
+namespace Belvolio.Cydelia.App.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class WebContentPage : ContentPage
+    {
+        public WebContentPage(string title, string url)
+		{
+            // Must run first: it creates webView from the XAML.
+            InitializeComponent();
+            Title = title;
+            webView.Source = url; ;
+		}
+    }
+}
