@@ -485,7 +485,8 @@ namespace Belvolio.Cydelia.Sdk
             /// </summary>
             None,
             MissingBaseUrl,
-            MissingAuthKey
+            MissingAuthKey,
+            AuthorizationFailure
         }
 
     }
