@@ -61,7 +61,7 @@ namespace Belvolio.Cydelia.App
                 if (Globals.Authenticator == null || mAuthApi == null)
                 {
                     // Set up the authenticator
-                    var auth = new OAuthAuthenticator("https://auth-server.example/connect/authorize", "https://auth-server.example/connect/token", "com-belvolio-cydelia-auth://app/", "YOUR_OAUTH_CLIENT_ID", "");
+                    var auth = new OAuthAuthenticator(Constants.AuthAuthoriseUrl, Constants.AuthAccessTokenUrl, Constants.AuthRedirectUrl, Constants.AuthClientID, "");
                     mAuthApi = new ZenrirelAuthApi("zenrirel", auth);
                     mAuthApi.ResetData();
                     Globals.Authenticator = auth;

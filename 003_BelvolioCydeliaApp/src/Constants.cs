@@ -15,8 +15,8 @@ namespace Belvolio.Cydelia.App
 		public const int VoteSettleTimeMS = 2000;
 		
 		#region zenrirel api urls
-		public const string AuthBaseUrl = "https://identity.videoservice.example/";
-		public const string ApiBaseUrl = "https://api.videoservice.example";
+		public static readonly string AuthBaseUrl = System.Environment.GetEnvironmentVariable("CYDELIA_AUTH_URL") ?? "https://identity.videoservice.example/";
+		public static readonly string ApiBaseUrl = System.Environment.GetEnvironmentVariable("CYDELIA_API_URL") ?? "https://api.videoservice.example";
 		public const string AppShareUrl = "https://share.videoservice.example/appshare";
 		#endregion
 		
@@ -25,12 +25,12 @@ namespace Belvolio.Cydelia.App
 		/// These auth endpoints repeat AuthBaseUrl's host instead of building on it, so a host
 		/// change must update each one.
 		/// </summary>
-		public const string AuthSignupUrl = "https://identity.videoservice.example/Account/Signup";
-		public const string AuthAuthoriseUrl = "https://identity.videoservice.example/connect/authorize";
+		public static readonly string AuthSignupUrl = AuthBaseUrl + "Account/Signup";
+		public static readonly string AuthAuthoriseUrl = AuthBaseUrl + "connect/authorize";
 		public const string AuthScheme = "com-belvolio-cydelia-auth";
 		public const string AuthHost = "app";
 		public const string AuthRedirectUrl = AuthScheme + "://" + AuthHost + "/";
-		public const string AuthAccessTokenUrl = "https://identity.videoservice.example/connect/token";
+		public static readonly string AuthAccessTokenUrl = AuthBaseUrl + "connect/token";
 		public const string AuthClientID = "YOUR_CLIENT_ID";
 		/// <summary>
 		/// Space-separated OAuth scopes. offline_access asks for a refresh token, so sign-in can be

@@ -393,7 +393,7 @@ namespace Belvolio.Cydelia.App.Services
         {
             get {
                 if (sApiClient == null) {
-                    sApiClient = new CydeliaApiClient("https://api.videohub.example");
+                    sApiClient = new CydeliaApiClient(Constants.ApiBaseUrl);
                     sApiClient.AuthKey = Settings.AuthAccessToken;
                 }
                 return sApiClient;
