@@ -180,8 +180,6 @@ namespace CydeliaApi
                     return Fail("That username or email is already registered");
                 foreach (var v in store.Videos.Where(v => v.Publisher == r.User.Username)) v.Publisher = username;
                 foreach (var c in store.Comments.Where(c => c.Username == r.User.Username)) c.Username = username;
-                foreach (var t in store.AccessTokens.Where(t => t.Value.User == r.User.Username).ToList()) store.AccessTokens[t.Key] = (username, t.Value.Expires);
-                foreach (var t in store.RefreshTokens.Where(t => t.Value == r.User.Username).ToList()) store.RefreshTokens[t.Key] = username;
                 (r.User.Name, r.User.Username, r.User.Email) = (name, username, email);
                 return Ok();
             });
@@ -256,12 +254,12 @@ namespace CydeliaApi
                         user = store.CheckPassword(r.F("username"), r.F("password"));
                         break;
                     case "refresh_token":
-                        if (r.F("refresh_token") is string refresh && store.RefreshTokens.Remove(refresh, out var name))
-                            user = store.Users.FirstOrDefault(u => u.Username == name && u.ClosedReason == null);
+                        if (r.F("refresh_token") is string refresh && store.RefreshTokens.Remove(refresh, out var owner) && owner.ClosedReason == null)
+                            user = owner;
                         break;
                     case "authorization_code":
-                        if (r.F("code") is string code && store.Codes.Remove(code, out var owner))
-                            user = store.Users.FirstOrDefault(u => u.Username == owner && u.ClosedReason == null);
+                        if (r.F("code") is string code && store.Codes.Remove(code, out var signedIn) && signedIn.ClosedReason == null)
+                            user = signedIn;
                         break;
                     default:
                         return Json(new { error = "unsupported_grant_type" }, 400);
@@ -283,7 +281,7 @@ namespace CydeliaApi
                 if (user == null)
                     return Results.Redirect($"{redirect}{separator}error=access_denied&state={Uri.EscapeDataString(r.Q("state") ?? "")}");
                 var code = Guid.NewGuid().ToString("N");
-                store.Codes[code] = user.Username;
+                store.Codes[code] = user;
                 return Results.Redirect($"{redirect}{separator}code={code}&state={Uri.EscapeDataString(r.Q("state") ?? "")}");
             });
             Route("POST", "/Account/Signup", false, r =>

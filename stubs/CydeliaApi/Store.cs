@@ -47,8 +47,8 @@ namespace CydeliaApi
         public readonly List<Comment> Comments = new();
         public readonly List<Notification> Notifications = new();
         public readonly Dictionary<string, string> Content = new();
-        public readonly Dictionary<string, (string User, DateTime Expires)> AccessTokens = new();
-        public readonly Dictionary<string, string> RefreshTokens = new(), Codes = new();
+        public readonly Dictionary<string, (User User, DateTime Expires)> AccessTokens = new();
+        public readonly Dictionary<string, User> RefreshTokens = new(), Codes = new();
         long mNextId = 1000;
 
         public Store()
@@ -92,7 +92,7 @@ namespace CydeliaApi
 
         public User UserByToken(string token) =>
             token != null && AccessTokens.TryGetValue(token, out var t) && t.Expires > DateTime.UtcNow
-                ? Users.FirstOrDefault(u => u.Username == t.User && u.ClosedReason == null) : null;
+                && t.User.ClosedReason == null ? t.User : null;
 
         public User CheckPassword(string username, string password) =>
             Users.FirstOrDefault(u => string.Equals(u.Username, username, StringComparison.OrdinalIgnoreCase) && u.Password == password && u.ClosedReason == null);
@@ -101,8 +101,8 @@ namespace CydeliaApi
         {
             var access = Guid.NewGuid().ToString("N");
             var refresh = Guid.NewGuid().ToString("N");
-            AccessTokens[access] = (user.Username, DateTime.UtcNow.AddHours(1));
-            RefreshTokens[refresh] = user.Username;
+            AccessTokens[access] = (user, DateTime.UtcNow.AddHours(1));
+            RefreshTokens[refresh] = user;
             return (access, refresh);
         }
 
