@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Belvolio.Cydelia.App.Controls;
 using Belvolio.Cydelia.App.Helpers;
 using Belvolio.Cydelia.App.Interfaces;
-using Belvolio.Cydelia.App.Resources;
 using Belvolio.Cydelia.App.Services;
 using Belvolio.Cydelia.App.Views;
 using Belvolio.Cydelia.Sdk.Models;
@@ -28,7 +27,7 @@ namespace Belvolio.Cydelia.App
         /// Loading is retried until it succeeds, with an alert after each failure; only then is the
         /// profile loaded and MainPage replaced by MenuPage.
         /// </summary>
-        protected override async void OnStart()
+        async void ShowMainPage()
         {
             do
             {
@@ -53,7 +52,7 @@ namespace Belvolio.Cydelia.App
             MainPage = new MenuPage();
         }
 
-        private async Task<bool> SetUserProfile ()
+        private async Task<bool> UpdateUserProfile ()
         {
             try
             {
@@ -73,7 +72,7 @@ namespace Belvolio.Cydelia.App
             catch (Exception ex)
             {
                 // If we get a 401 here it means our Access Token has expired. We need to authenticate again.
-                Debug.WriteLine ($"{nameof(App)}:{nameof(SetUserProfile)} - {ex.Message}");
+                Debug.WriteLine ($"{nameof(App)}:{nameof(UpdateUserProfile)} - {ex.Message}");
             }
 
             // Failures are only logged. A failed call leaves any earlier profile in place, so this
@@ -81,7 +80,7 @@ namespace Belvolio.Cydelia.App
             return Globals.GotUserProfile;
         }
 
-        private async void Authenticate()
+        private async void AuthenticateIfNeeded()
         {
             // Since we have to use access token for the entire session, we have to delete the current one
             Settings.AuthAccessToken = null;

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Belvolio.Cydelia.App.Helpers;
-using Belvolio.Cydelia.App.Localization;
 using Belvolio.Cydelia.App.ViewModels;
 
 using ImageCircle.Forms.Plugin.Abstractions;

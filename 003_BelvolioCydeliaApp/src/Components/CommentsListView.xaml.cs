@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Belvolio.Cydelia.Sdk.Api.Models;
 using Belvolio.Cydelia.App.ViewModels;
 using Belvolio.Cydelia.App.Helpers;
 

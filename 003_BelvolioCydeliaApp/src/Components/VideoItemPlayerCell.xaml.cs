@@ -103,7 +103,7 @@ namespace Belvolio.Cydelia.App.Components
 		{
 			base.OnAppearing();
 
-			SetBinding(ShouldPlayProperty, "ShouldPlay");
+			this.SetBinding(ShouldPlayProperty, "ShouldPlay");
 
 
 			// Reapplies the view model's mute state, which the mute toggle keeps in sync through

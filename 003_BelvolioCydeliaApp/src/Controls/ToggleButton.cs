@@ -21,7 +21,7 @@ namespace Belvolio.Cydelia.App.Controls
 		/// Defaults to false and binds two-way, so a tap writes the new state back to the bound
 		/// source. The callback raises OnToggled on each change of value.
 		/// </summary>
-		public static readonly BindableProperty IsToggledProperty = BindablePropertyEx.Create<ToggleButton, bool>("IsToggled", false, defaultBindingMode: BindingMode.TwoWay, callbackChanged: (bo, ov, nv) => { bo.OnToggled(nv); });
+		public static readonly BindableProperty IsToggledProperty = BindablePropertyEx.Create<ToggleButton, bool>("IsToggled", false, defaultBindingMode: BindingMode.TwoWay, propertyChanged: (bo, ov, nv) => { bo.OnToggled(nv); });
 		public bool IsToggled
 		{
 			get { return (bool)GetValue(IsToggledProperty); }
@@ -30,14 +30,14 @@ namespace Belvolio.Cydelia.App.Controls
 
 		public event EventHandler<bool> Toggled;
 
-		public static readonly BindableProperty ToggledStyleProperty = BindablePropertyEx.Create<ToggleButton, Style>("ToggledStyle", null, defaultBindingMode: BindingMode.OneWay, callbackChanged: (bo, ov, nv) => { StyleChanged(bo, nv, true); });
+		public static readonly BindableProperty ToggledStyleProperty = BindablePropertyEx.Create<ToggleButton, Style>("ToggledStyle", null, defaultBindingMode: BindingMode.OneWay, propertyChanged: (bo, ov, nv) => { StyleChanged(bo, nv, true); });
 		public Style ToggledStyle
 		{
 			get { return (Style)GetValue(ToggledStyleProperty); }
 			set { SetValue(ToggledStyleProperty, value); }
 		}
 
-		public static readonly BindableProperty UntoggledStyleProperty = BindablePropertyEx.Create<ToggleButton, Style>("UntoggledStyle", null, defaultBindingMode: BindingMode.OneWay, callbackChanged: (bo, ov, nv) => { StyleChanged(bo, nv, false); });
+		public static readonly BindableProperty UntoggledStyleProperty = BindablePropertyEx.Create<ToggleButton, Style>("UntoggledStyle", null, defaultBindingMode: BindingMode.OneWay, propertyChanged: (bo, ov, nv) => { StyleChanged(bo, nv, false); });
 		public Style UntoggledStyle
 		{
 			get { return (Style)GetValue(UntoggledStyleProperty); }

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using System.Net.Http;
 
-using Belvolio.Cydelia.Json;
 using Belvolio.Cydelia.App.Helpers;
 using Belvolio.Cydelia.App.ViewModels;
 

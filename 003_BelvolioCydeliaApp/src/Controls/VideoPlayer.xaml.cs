@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 using Plugin.Settings.Abstractions;
 
-using Belvolio.Cydelia.Json;
 using Belvolio.Cydelia.Player;
 using Belvolio.Cydelia.App.Views;
 using Belvolio.Cydelia.App.Helpers;
@@ -26,17 +25,17 @@ namespace Belvolio.Cydelia.App.Controls
         private bool mIsPlaying;
 
         #region Bindable Properties
-        public static readonly BindableProperty VideoSourceProperty = BindablePropertyEx.Create<VideoPlayer, Uri>(nameof(VideoSource), changed: (vp, ov, nv) => vp.VideoSourcePropertyChanged(nv));
+        public static readonly BindableProperty VideoSourceProperty = BindablePropertyEx.Create<VideoPlayer, Uri>(nameof(VideoSource), propertyChanged: (vp, ov, nv) => vp.VideoSourcePropertyChanged(nv));
 
-        public static readonly BindableProperty ThumbnailSourceProperty = BindablePropertyEx.Create<VideoPlayer, string>(nameof(ThumbnailSource), changed: (vp, ov, nv) => vp.ThumbnailSourcePropertyChanged(nv));
+        public static readonly BindableProperty ThumbnailSourceProperty = BindablePropertyEx.Create<VideoPlayer, string>(nameof(ThumbnailSource), propertyChanged: (vp, ov, nv) => vp.ThumbnailSourcePropertyChanged(nv));
 
-        public static readonly BindableProperty IsFullScreenProperty = BindablePropertyEx.Create<VideoPlayer, bool>(nameof(IsFullScreen), defaultValue: false, changed: (vp, ov, nv) => vp.IsFullScreenPropertyChanged(nv));
+        public static readonly BindableProperty IsFullScreenProperty = BindablePropertyEx.Create<VideoPlayer, bool>(nameof(IsFullScreen), defaultValue: false, propertyChanged: (vp, ov, nv) => vp.IsFullScreenPropertyChanged(nv));
 
-        public static readonly BindableProperty IsPlayingProperty = BindablePropertyEx.Create<VideoPlayer, bool>(nameof(IsPlaying), defaultValue: false, changed: (vp, ov, nv) => vp.IsPlayingPropertyChanged(nv));
+        public static readonly BindableProperty IsPlayingProperty = BindablePropertyEx.Create<VideoPlayer, bool>(nameof(IsPlaying), defaultValue: false, propertyChanged: (vp, ov, nv) => vp.IsPlayingPropertyChanged(nv));
 
-        public static readonly BindableProperty PositionProperty = BindablePropertyEx.Create<VideoPlayer, TimeSpan>(nameof(Position), changed: (vp, ov, nv) => vp.PositionPropertyChanged(nv));
+        public static readonly BindableProperty PositionProperty = BindablePropertyEx.Create<VideoPlayer, TimeSpan>(nameof(Position), propertyChanged: (vp, ov, nv) => vp.PositionPropertyChanged(nv));
 
-        public static readonly BindableProperty DurationProperty = BindablePropertyEx.Create<VideoPlayer, TimeSpan>(nameof(Duration), changed: (vp, ov, nv) => vp.DurationPropertyChanged(nv));
+        public static readonly BindableProperty DurationProperty = BindablePropertyEx.Create<VideoPlayer, TimeSpan>(nameof(Duration), propertyChanged: (vp, ov, nv) => vp.DurationPropertyChanged(nv));
         #endregion
 
         public VideoPlayer()

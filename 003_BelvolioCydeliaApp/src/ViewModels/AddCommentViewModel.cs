@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using Belvolio.Cydelia.App.Services;
-using Belvolio.Cydelia.Sdk.Exceptions;
 using Xamarin.Forms;
 
 namespace Belvolio.Cydelia.App.ViewModels

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Belvolio.Cydelia.App.Helpers;
 using Belvolio.Cydelia.App.Services;
 using Belvolio.Cydelia.App.Views;
-using Belvolio.Cydelia.Sdk.Clients;
 using Belvolio.Cydelia.Sdk.Models;
 using Xamarin.Forms;
 

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Belvolio.Cydelia.App.Services;
-using Belvolio.Cydelia.Sdk.Clients;
 using Belvolio.Cydelia.Sdk.Models;
 
 namespace Belvolio.Cydelia.App.ViewModels

@@ -7,7 +7,6 @@ using System.Windows.Input;
 using Belvolio.Cydelia.App.Helpers;
 using Belvolio.Cydelia.App.Services;
 using Belvolio.Cydelia.App.Views;
-using Belvolio.Cydelia.Sdk.Clients;
 using Belvolio.Cydelia.Sdk.Models;
 using Xamarin.Forms;
 

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 
-using Belvolio.Cydelia.App.Localisation;
 using Belvolio.Cydelia.App.ViewModels;
 
 namespace Belvolio.Cydelia.App.Views

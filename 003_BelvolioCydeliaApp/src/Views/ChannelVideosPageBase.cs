@@ -1,5 +1,4 @@
 using Belvolio.Cydelia.App.ViewModels;
-using Belvolio.Cydelia.App.Common;
 
 namespace Belvolio.Cydelia.App.Views
 {

@@ -6,12 +6,8 @@ using Xamarin.Forms.Xaml;
 using Belvolio.Cydelia.Sdk.Models;
 using Belvolio.Cydelia.App.ViewModels;
 using Belvolio.Cydelia.Sdk;
-using Belvolio.Cydelia.Sdk.Api;
-using Belvolio.Cydelia.Sdk.Service;
 using Belvolio.Cydelia.App.Helpers;
 using Belvolio.Utility;
-using Belvolio.Cydelia.Localization.Strings;
-using Belvolio.Cydelia.Locality;
 
 namespace Belvolio.Cydelia.App.Views
 {

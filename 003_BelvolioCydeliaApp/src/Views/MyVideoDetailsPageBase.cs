@@ -3,7 +3,6 @@ using Belvolio.Cydelia.App.ViewModels;
 using Xamarin;
 using Xamarin.Forms;
 
-using Rox.Xamarin.Video.Portable;
 
 namespace Belvolio.Cydelia.App.Views
 {

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Belvolio.Cydelia.Sdk.Models;
-using Belvolio.Cydelia.App.Common;
 using Belvolio.Cydelia.App.Controls;
 using Belvolio.Cydelia.Sdk;
 

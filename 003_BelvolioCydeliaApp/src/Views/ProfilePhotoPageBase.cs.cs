@@ -1,7 +1,5 @@
 using System.Net.Http;
-using Belvolio.Cydelia.App.VideoPlayer;
 using Belvolio.Cydelia.App.ViewModels.User;
-using Belvolio.Cydelia.App.Views.Authentication;
 using ImageCircle.Forms.Plugin.Abstractions;
 using Plugin.Media;
 using Plugin.Media.Abstractions;

@@ -1,5 +1,3 @@
-using Belvolio.Cydelia.App.Infrastructure;
-using Belvolio.Cydelia.App.Util;
 using Belvolio.Cydelia.App.ViewModels.User;
 using Xamarin.Forms;
  

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Belvolio.Cydelia.App.ViewModels;
-using Belvolio.Cydelia.App.Models;
 using Plugin.Share;
 using Plugin.Settings;
 using Plugin.Media;

@@ -3,13 +3,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Belvolio.Cydelia.App.Controls.Alert;
-using Belvolio.Cydelia.App.Controls.Alert.Models;
-using Belvolio.Cydelia.App.Localisation;
-using Belvolio.Cydelia.App.Models.Application;
 using Belvolio.Cydelia.App.ViewModels;
 using Belvolio.Cydelia.App.Helpers;
-using Belvolio.Cydelia.App.Repositories;
 
 using Belvolio.Utility;
 using Belvolio.Cydelia.App.Components;

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Rox.Xamarin.Video.Portable;
 
 namespace Belvolio.Cydelia.App.Views
 {

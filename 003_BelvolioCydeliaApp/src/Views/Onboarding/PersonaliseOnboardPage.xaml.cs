@@ -1,4 +1,3 @@
-using Belvolio.Cydelia.App.ViewModels.Onboarding;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -50,7 +50,7 @@ namespace Belvolio.Cydelia.App.Views.Onboarding
             await Task.Delay(200);
 
             // Falls back to personalisation when the parent has no account page.
-            this.Parent.CurrentPage = this.Parent.CreateAccountOnboardPage ?? this.Parent.PersonaliseOnboardPage;
+            this.Parent.CurrentPage = (ContentPage)this.Parent.CreateAccountOnboardPage ?? this.Parent.PersonaliseOnboardPage;
         }
 
         protected override async void OnBindingContextChanged()
