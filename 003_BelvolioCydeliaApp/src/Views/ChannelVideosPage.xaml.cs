@@ -10,7 +10,6 @@ namespace Belvolio.Cydelia.App.Views
     {
         public ChannelVideosPage()
         {
-            InitializeComponent();
         }
 
         public ChannelVideosPage(ChannelVideosViewModel vm)

@@ -22,7 +22,6 @@ namespace Belvolio.Cydelia.App.Views
 
 		public NewsPage ()
 		{
-			InitializeComponent();
 		}
 
 		public NewsPage (NewsViewModel vm)

@@ -1,6 +1,8 @@
 using Belvolio.Cydelia.App.Droid;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(Belvolio.Utility.ImmersiveSwitcher))]
+
 namespace Belvolio.Utility
 {
     // Interface: IImmersiveSwitcher

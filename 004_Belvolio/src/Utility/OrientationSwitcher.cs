@@ -3,6 +3,8 @@ using Belvolio.Utility;
 
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Belvolio.Utility.OrientationSwitcher))]
+
 namespace Belvolio.Utility
 {
     // Interface: IOrientationSwitcher

@@ -8,6 +8,8 @@ using Xamarin.Forms;
 
 using Application = Android.App.Application;
 
+[assembly: Dependency(typeof(Belvolio.Utility.OrientationTracker))]
+
 namespace Belvolio.Utility
 {
     // Interface: IOrientationTracker

@@ -9,7 +9,7 @@ namespace Belvolio.Utility
     public interface IOrientationTracker
     {
         // This allows us to track orientation changes
-        event EventHandler<(Orientation, int)> OrientationChanged;
+        event EventHandler<(Orientation orientation, int degrees)> OrientationChanged;
 
         // Most recent orientation reported
         Orientation Orientation { get; }

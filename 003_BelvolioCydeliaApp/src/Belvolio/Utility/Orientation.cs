@@ -10,6 +10,11 @@ namespace Belvolio.Utility
         Landscape,
         ReversePortrait,
         ReverseLandscape,
-        Precise
+        Precise,
+        // The names the Android tracker and switcher use for the same orientations.
+        Indeterminate = Unknown,
+        Right = ReverseLandscape,
+        Upside = ReversePortrait,
+        Left = Landscape
     }
 }

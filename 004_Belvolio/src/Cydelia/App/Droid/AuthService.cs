@@ -6,6 +6,8 @@ using Belvolio.Cydelia.App.Droid;
 using Belvolio.Cydelia.App.Interfaces;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Belvolio.Cydelia.App.Droid.AuthService))]
+
 namespace Belvolio.Cydelia.App.Droid
 {
     // Class: AuthService

@@ -67,7 +67,7 @@ namespace Belvolio.Cydelia.App.Droid
             FFImageLoading.Forms.Droid.CachedImageRenderer.Init( true );
 
             // The Android ID is passed to the App as its device identifier.
-            string deviceId = Settings.Secure.GetString( ApplicationContext.ContentResolver, Android.Provider.Settings.Secure.AndroidId );
+            string deviceId = Android.Provider.Settings.Secure.GetString( ApplicationContext.ContentResolver, Android.Provider.Settings.Secure.AndroidId );
 
             mApp = new App( deviceId );
             mApp.AppCloseRequested += App_AppCloseRequested;

@@ -5,6 +5,9 @@ using Xamarin.Forms.Platform.Android;
 using Belvolio.Cydelia.App.Effects;
 using Android.Views;
 
+[assembly: ResolutionGroupName("Belvolio")]
+[assembly: ExportEffect(typeof(Belvolio.Cydelia.App.Droid.Effects.ViewShadowEffect), "ViewShadowEffect")]
+
 namespace Belvolio.Cydelia.App.Droid.Effects
 {
 	/// <summary>

@@ -7,7 +7,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ExportRenderer(typeof(Belvolio.Cydelia.VideoView), typeof(MediaElementRenderer))]
+[assembly: ExportRenderer(typeof(Belvolio.Cydelia.Player.MediaElement), typeof(MediaElementRenderer))]
 
 namespace Belvolio.Cydelia.App.Droid.Renderers
 {

@@ -4,6 +4,8 @@ using Belvolio.Cydelia.App.Droid.Renderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Belvolio.Cydelia.App.Controls.NestedScrollingListView), typeof(NestedScrollingListViewRenderer))]
+
 namespace Belvolio.Cydelia.App.Droid.Renderers
 {
 	/// <summary>

@@ -5,6 +5,8 @@ using Belvolio.Cydelia.App.Droid.Renderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(VideoPagingListView), typeof(ScrollListViewRenderer))]
+
 namespace Belvolio.Cydelia.App.Droid.Renderers
 {
 	/// <summary>

@@ -3,6 +3,8 @@ using Android.Graphics;
 using Belvolio.Cydelia.App.Interfaces;
 using System.IO;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Belvolio.Cydelia.App.Droid.Services.PictureManagerService))]
+
 namespace Belvolio.Cydelia.App.Droid.Services
 {
 	public class PictureManagerService : IPictureManagerService

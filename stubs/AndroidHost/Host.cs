@@ -1,0 +1,247 @@
+// Stand-in of the Android device: it plays the system's part for the app, no more. It runs the
+// main looper, launches the head's MainLauncher activity (SplashActivity, which starts
+// MainActivity, whose OnCreate creates the App and loads it), shows the page the app shows as
+// plain text, and turns typed commands into the taps, typing and keys a user would give.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using Android.App;
+using Android.OS;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace AndroidHost
+{
+    public static class Host
+    {
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | quit";
+
+        /// <summary>Starts the main looper on its own thread, once per process.</summary>
+        public static void StartLooper()
+        {
+            if (Looper.MainLooper != null) return;
+            using var ready = new ManualResetEventSlim();
+            new Thread(() => { Looper.PrepareMainLooper(); ready.Set(); Looper.Loop(); }) { IsBackground = true, Name = "main" }.Start();
+            ready.Wait();
+        }
+
+        /// <summary>Starts the app as the launcher does; a running app is closed first.</summary>
+        public static void Launch()
+        {
+            StartLooper();
+            Run(() => { foreach (var activity in ActivityThread.Activities.ToList()) activity.Finish(); });
+            WaitIdle();
+            ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
+            WaitIdle();
+        }
+
+        /// <summary>Runs the action on the main thread and waits for it.</summary>
+        public static T Run<T>(Func<T> action)
+        {
+            T result = default;
+            Exception error = null;
+            using var done = new ManualResetEventSlim();
+            new Handler(Looper.MainLooper).Post(() => { try { result = action(); } catch (Exception x) { error = x; } finally { done.Set(); } });
+            done.Wait();
+            if (error != null) throw new InvalidOperationException(error.Message, error);
+            return result;
+        }
+
+        public static void Run(Action action) => Run(() => { action(); return 0; });
+
+        /// <summary>Waits until the main looper has had nothing to do for settleMs, or timeoutMs has passed.</summary>
+        public static void WaitIdle(int settleMs = 400, int timeoutMs = 15000)
+        {
+            var start = Environment.TickCount64;
+            var idleSince = Environment.TickCount64;
+            while (Environment.TickCount64 - start < timeoutMs)
+            {
+                Thread.Sleep(20);
+                if (!Looper.MainLooper.IsIdle) idleSince = Environment.TickCount64;
+                else if (Environment.TickCount64 - idleSince >= settleMs) return;
+            }
+        }
+
+        /// <summary>Waits until the condition, read on the main thread, holds; false after timeoutMs.</summary>
+        public static bool WaitFor(Func<bool> condition, int timeoutMs = 15000)
+        {
+            var start = Environment.TickCount64;
+            while (Environment.TickCount64 - start < timeoutMs)
+            {
+                if (Run(condition)) return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        public static Page CurrentPage => Run(() => Platform.CurrentPage);
+
+        /// <summary>Carries out one typed command and returns what it answered (empty when it did its work).</summary>
+        public static string Execute(string line)
+        {
+            var parts = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0) return "";
+            var arg = parts.Length > 1 ? parts[1].Trim() : "";
+            string answer = Run(() =>
+            {
+                switch (parts[0].ToLowerInvariant())
+                {
+                    case "tap": return Tap(arg);
+                    case "type": return Type(arg);
+                    case "select": return Select(arg);
+                    case "back": ActivityThread.PressBack(); return "";
+                    case "menu": return Menu();
+                    case "ok": return Answer(true);
+                    case "cancel": return Answer(false);
+                    default: return Help;
+                }
+            });
+            WaitIdle();
+            return answer;
+        }
+
+        /// <summary>The shown page as text: its title, then its views in order; an open alert comes first.</summary>
+        public static string Describe() => Run(() =>
+        {
+            var text = new StringBuilder();
+            var alert = Platform.Alert;
+            if (alert != null)
+                text.AppendLine($"[alert] {alert.Title}: {alert.Message?.Replace("\n", " ")}  (ok: {alert.Accept ?? alert.Cancel}{(alert.Accept != null && alert.Cancel != null ? ", cancel: " + alert.Cancel : "")})");
+            var page = Platform.CurrentPage;
+            if (page == null) return text.Append("(no page)").ToString();
+            text.AppendLine($"== {page.Title ?? page.GetType().Name} ({page.GetType().Name}) ==");
+            foreach (var item in page.ToolbarItems) text.AppendLine($"[toolbar: {item.Text}]");
+            int entries = 0;
+            foreach (var element in Shown(page))
+            {
+                switch (element)
+                {
+                    case Label label when !string.IsNullOrWhiteSpace(label.Text ?? label.FormattedText?.ToString()):
+                        text.AppendLine((label.Text ?? label.FormattedText.ToString()).Replace("\n", " ")); break;
+                    case Button button:
+                        text.AppendLine($"[button: {button.Text}]"); break;
+                    case ImageButton image:
+                        text.AppendLine($"[button: {image.AutomationId ?? image.Source?.ToString()}]"); break;
+                    case Entry entry:
+                        text.AppendLine($"[entry {++entries}: {entry.Placeholder}] {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}"); break;
+                    case Editor editor:
+                        text.AppendLine($"[entry {++entries}: {editor.Placeholder}] {editor.Text}"); break;
+                    case Switch toggle:
+                        text.AppendLine($"[switch: {(toggle.IsToggled ? "on" : "off")}]"); break;
+                    case ListView list:
+                        int n = 0;
+                        foreach (var item in Items(list))
+                            text.AppendLine($"  {++n}. {string.Join(" | ", Texts(CellFor(list, item)))}");
+                        break;
+                }
+                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any() && !(element is Button))
+                    text.AppendLine($"[tap: {Texts(view).FirstOrDefault() ?? view.AutomationId ?? view.GetType().Name}]");
+            }
+            return text.ToString().TrimEnd();
+        });
+
+        private static string Answer(bool accept)
+        {
+            if (Platform.Alert == null) return "no alert is open";
+            Platform.AnswerAlert(accept);
+            return "";
+        }
+
+        private static string Menu()
+        {
+            var flyout = FindFlyout(Xamarin.Forms.Application.Current.MainPage);
+            if (flyout == null) return "this page has no menu";
+            flyout.IsPresented = !flyout.IsPresented;
+            return "";
+        }
+
+        private static FlyoutPage FindFlyout(Page page) =>
+            page is FlyoutPage flyout ? flyout :
+            page?.Navigation.ModalStack.LastOrDefault() is Page modal ? FindFlyout(modal) : null;
+
+        private static string Tap(string text)
+        {
+            if (Platform.Alert != null)
+                return Answer(string.Equals(text, Platform.Alert.Accept, StringComparison.OrdinalIgnoreCase) || Platform.Alert.Cancel == null
+                    || !string.Equals(text, Platform.Alert.Cancel, StringComparison.OrdinalIgnoreCase));
+            var page = Platform.CurrentPage;
+            var toolbar = page.ToolbarItems.FirstOrDefault(i => Matches(i.Text, text));
+            if (toolbar != null) { ((IMenuItemController)toolbar).Activate(); return ""; }
+            foreach (var exact in new[] { true, false })
+                foreach (var element in Shown(page))
+                {
+                    if (element is Button button && Matches(button.Text, text, exact)) { ((IButtonController)button).SendClicked(); return ""; }
+                    if (element is ImageButton image && Matches(image.AutomationId ?? image.Source?.ToString(), text, exact)) { ((IButtonController)image).SendClicked(); return ""; }
+                    if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap
+                        && (Matches(view.AutomationId, text, exact) || Texts(view).Any(t => Matches(t, text, exact))))
+                    { tap.SendTapped(view); return ""; }
+                }
+            return $"nothing to tap called \"{text}\"";
+        }
+
+        private static string Type(string arg)
+        {
+            var parts = arg.Split(' ', 2);
+            var fields = Shown(Platform.CurrentPage).Where(e => e is Entry || e is Editor).Cast<InputView>().ToList();
+            var field = int.TryParse(parts[0], out int n) && n >= 1 && n <= fields.Count ? fields[n - 1]
+                : fields.FirstOrDefault(f => Matches((f as Entry)?.Placeholder ?? (f as Editor)?.Placeholder, parts[0], false));
+            if (field == null) return $"no entry \"{parts[0]}\"";
+            field.Text = parts.Length > 1 ? parts[1] : "";
+            (field as Entry)?.SendCompleted();
+            return "";
+        }
+
+        private static string Select(string arg)
+        {
+            var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
+            var items = list == null ? new List<object>() : Items(list);
+            if (!int.TryParse(arg, out int n) || n < 1 || n > items.Count) return $"no item {arg}";
+            list.NotifyRowTapped(n - 1, CellFor(list, items[n - 1]));
+            // The end of the list shows: a paging list asks for more, as it does on scrolling.
+            if (n == items.Count) list.SendCellAppearing(CellFor(list, items[n - 1]));
+            return "";
+        }
+
+        private static bool Matches(string value, string text, bool exact = true) =>
+            value != null && (exact ? string.Equals(value.Trim(), text, StringComparison.OrdinalIgnoreCase)
+                                    : value.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+
+        /// <summary>The visible views of the page, parents before children.</summary>
+        private static IEnumerable<Element> Shown(Element root)
+        {
+            foreach (var child in ((IElementController)root).LogicalChildren)
+            {
+                if (child is VisualElement visual && !visual.IsVisible) continue;
+                yield return child;
+                if (!(child is ListView))
+                    foreach (var inner in Shown(child)) yield return inner;
+            }
+        }
+
+        private static List<object> Items(ListView list) => list.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+
+        /// <summary>The row for the item, made from the list's template as the platform makes it.</summary>
+        private static Cell CellFor(ListView list, object item)
+        {
+            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
+            var cell = template?.CreateContent() as Cell ?? new TextCell { Text = item?.ToString() };
+            cell.BindingContext = item;
+            cell.Parent = list;
+            return cell;
+        }
+
+        private static IEnumerable<string> Texts(Element element)
+        {
+            var self = element switch { Label l => l.Text, Button b => b.Text, TextCell t => t.Text, _ => null };
+            if (!string.IsNullOrWhiteSpace(self)) yield return self.Replace("\n", " ");
+            if (element is ViewCell cell && cell.View != null)
+                foreach (var t in Texts(cell.View)) yield return t;
+            foreach (var child in ((IElementController)element).LogicalChildren)
+                if (!(child is VisualElement v) || v.IsVisible)
+                    foreach (var t in Texts(child)) yield return t;
+        }
+    }
+}
