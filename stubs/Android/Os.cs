@@ -343,8 +343,16 @@ namespace Android.App
             top.OnKeyUp(Keycode.Back, e);
         }
 
+        /// <summary>The activity whose intent filter takes the intent's action and data scheme, as for a link.</summary>
+        private static Type Resolve(Intent intent) =>
+            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException x) { return x.Types.Where(t => t != null).ToArray(); } })
+                .FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttributes<IntentFilterAttribute>()
+                    .Any(f => f.Actions.Contains(intent.Action) && intent.Data != null && intent.Data.ToString().StartsWith(f.DataScheme + ":")));
+
         private static void Start(Intent intent, Bundle options)
         {
+            intent.Component = intent.Component ?? Resolve(intent);
+            if (intent.Component == null) return;
             var top = Top;
             var existing = sStack.FirstOrDefault(a => a.GetType() == intent.Component);
             if (existing != null && intent.Component.GetCustomAttribute<ActivityAttribute>()?.LaunchMode == LaunchMode.SingleTask)

@@ -17,7 +17,48 @@ namespace AndroidHost
 {
     public static class Host
     {
-        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | quit";
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | signin <user> <password> | quit";
+        private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
+        private static string sBrowserUrl, sBrowserPage;
+        private static int sBrowserBusy;
+
+        static Host() => Android.Support.CustomTabs.Browser.UrlOpened += url => Visit(url, null);
+
+        /// <summary>
+        /// The browser: loads the page; a redirect to an app's own link (not http) goes to the
+        /// activity that takes it, as Android hands links to apps; a page stays shown.
+        /// </summary>
+        private static void Visit(string url, System.Net.Http.HttpContent form)
+        {
+            Interlocked.Increment(ref sBrowserBusy);
+            System.Threading.Tasks.Task.Run(async () =>
+            {
+                try
+                {
+                    var response = form == null ? await sHttp.GetAsync(url) : await sHttp.PostAsync(url, form);
+                    var location = response.Headers.Location;
+                    if (location != null && !location.IsAbsoluteUri) location = new Uri(new Uri(url), location);
+                    if (location == null) { sBrowserUrl = url; sBrowserPage = await response.Content.ReadAsStringAsync(); }
+                    else if (location.Scheme == "http" || location.Scheme == "https") Visit(location.ToString(), null);
+                    else
+                    {
+                        sBrowserUrl = null;
+                        ActivityThread.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(location.OriginalString)), null);
+                    }
+                }
+                catch (Exception x) { sBrowserUrl = url; sBrowserPage = x.Message; }
+                finally { Interlocked.Decrement(ref sBrowserBusy); }
+            });
+        }
+
+        private static string SignIn(string arg)
+        {
+            var parts = arg.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+            if (sBrowserUrl == null || sBrowserPage?.Contains("<form") != true) return "no sign-in page is open";
+            Visit(sBrowserUrl, new System.Net.Http.FormUrlEncodedContent(new Dictionary<string, string> {
+                ["username"] = parts.ElementAtOrDefault(0) ?? "", ["password"] = parts.ElementAtOrDefault(1) ?? "" }));
+            return "";
+        }
 
         /// <summary>Starts the main looper on its own thread, once per process.</summary>
         public static void StartLooper()
@@ -60,7 +101,7 @@ namespace AndroidHost
             while (Environment.TickCount64 - start < timeoutMs)
             {
                 Thread.Sleep(20);
-                if (!Looper.MainLooper.IsIdle) idleSince = Environment.TickCount64;
+                if (!Looper.MainLooper.IsIdle || sBrowserBusy > 0) idleSince = Environment.TickCount64;
                 else if (Environment.TickCount64 - idleSince >= settleMs) return;
             }
         }
@@ -92,7 +133,8 @@ namespace AndroidHost
                     case "tap": return Tap(arg);
                     case "type": return Type(arg);
                     case "select": return Select(arg);
-                    case "back": ActivityThread.PressBack(); return "";
+                    case "back": if (sBrowserUrl != null) sBrowserUrl = null; else ActivityThread.PressBack(); return "";
+                    case "signin": return SignIn(arg);
                     case "menu": return Menu();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
@@ -110,6 +152,8 @@ namespace AndroidHost
             var alert = Platform.Alert;
             if (alert != null)
                 text.AppendLine($"[alert] {alert.Title}: {alert.Message?.Replace("\n", " ")}  (ok: {alert.Accept ?? alert.Cancel}{(alert.Accept != null && alert.Cancel != null ? ", cancel: " + alert.Cancel : "")})");
+            if (sBrowserUrl != null)
+                return text.Append($"[browser] {sBrowserUrl}\n{(sBrowserPage.Contains("<form") ? "[sign-in form: signin <user> <password>]" : sBrowserPage)}").ToString();
             var page = Platform.CurrentPage;
             if (page == null) return text.Append("(no page)").ToString();
             text.AppendLine($"== {page.Title ?? page.GetType().Name} ({page.GetType().Name}) ==");

@@ -284,6 +284,8 @@ namespace CydeliaApi
                 store.Codes[code] = user;
                 return Results.Redirect($"{redirect}{separator}code={code}&state={Uri.EscapeDataString(r.Q("state") ?? "")}");
             });
+            // Sign-out page: sends the browser back to the app's own link, the redirect registered for it.
+            Route("GET", "/connect/logout/app", false, r => Results.Redirect("com-belvolio-cydelia-auth://app/logout"));
             Route("POST", "/Account/Signup", false, r =>
                 store.Register(r.F("name"), r.F("email"), r.F("username"), r.F("password")) is string error ? Json(Fail(error), 400) : Ok("Account created"));
 

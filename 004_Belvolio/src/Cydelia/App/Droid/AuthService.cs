@@ -91,7 +91,7 @@ namespace Belvolio.Cydelia.App.Droid
 
                     intent.Intent.AddFlags( ActivityFlags.NoHistory );
 
-                    intent.LaunchUrl( activity, Android.Net.Uri.Parse( "https://sample-auth.example/connect/logout/app" ) );
+                    intent.LaunchUrl( activity, Android.Net.Uri.Parse( Constants.AuthBaseUrl + "connect/logout/app" ) );
                 };
                 mgr.BindService( null );
             }
