@@ -213,8 +213,15 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
+        private static readonly PropertyInfo sIsPlatformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
         private static void Update()
         {
+            // Pages on screen are platform-enabled, as a platform marks them; alerts wait for it.
+            var main = sApplication?.MainPage;
+            if (main != null)
+                foreach (var page in new[] { main }.Concat(main.Descendants()).Concat(main.Navigation.ModalStack).OfType<Page>())
+                    if (!(bool)sIsPlatformEnabled.GetValue(page)) sIsPlatformEnabled.SetValue(page, true);
             var shown = FindShownPage(sApplication?.MainPage);
             if (shown != CurrentPage)
             {
