@@ -23,6 +23,31 @@ namespace Belvolio.Tests
         }
 
         public async Task DisposeAsync() => await Api.DisposeAsync();
+
+        /// <summary>
+        /// Starts the app as a new install (or onboarded and signed in with a token): clears what
+        /// this process keeps from an earlier start and a new process would not have.
+        /// </summary>
+        public async Task StartAsync(bool onboarded, bool signedIn = false)
+        {
+            var token = signedIn ? (string)(await Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] : "";
+            AndroidHost.Host.Run(() =>
+            {
+                Belvolio.Cydelia.App.Settings.IsOnboarded = onboarded;
+                Belvolio.Cydelia.App.Settings.AuthAccessToken = token;
+                Belvolio.Cydelia.App.Globals.UserProfile = null;
+                Belvolio.Cydelia.App.Services.ApiService.ApiClient.AuthKey = token;
+            });
+            AndroidHost.Host.Launch();
+        }
+
+        /// <summary>Types the commands into the host in order and returns the page shown after them.</summary>
+        public static string Do(params string[] commands)
+        {
+            foreach (var command in commands)
+                AndroidHost.Host.Execute(command);
+            return AndroidHost.Host.Describe();
+        }
     }
 
     [CollectionDefinition("host")]

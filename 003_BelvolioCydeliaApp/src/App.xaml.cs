@@ -210,8 +210,11 @@ namespace Belvolio.Cydelia.App
 
         public void AuthFailed(Exception ex)
         {
-            mAuthTcs?.TrySetException(ex);
+            // Cleared before completing: the waiting caller may start the next sign-in at once,
+            // and its new source must not be cleared here.
+            var authTcs = mAuthTcs;
             mAuthTcs = null;
+            authTcs?.TrySetException(ex);
         }
 
         public Task Logout()

@@ -98,7 +98,7 @@ namespace Xamarin.Forms
             public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) =>
                 await (await sHttp.GetAsync(uri, cancellationToken).ConfigureAwait(false)).Content.ReadAsStreamAsync().ConfigureAwait(false);
 
-            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("isolated storage");
+            public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
 
             public void OpenUriAction(Uri uri) => Android.Support.CustomTabs.Browser.Open(uri.ToString());
 
@@ -114,6 +114,21 @@ namespace Xamarin.Forms
                 void Tick() { if (callback()) handler.PostDelayed(Tick, (long)interval.TotalMilliseconds); }
                 handler.PostDelayed(Tick, (long)interval.TotalMilliseconds);
             }
+        }
+
+        /// <summary>The app's private files: a folder under the temp folder.</summary>
+        private sealed class AppStorage : IIsolatedStorageFile
+        {
+            private static readonly string sRoot = Path.Combine(Path.GetTempPath(), "belvolio-app-files");
+            private static string Full(string path) => Path.Combine(sRoot, path.TrimStart('/'));
+
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
+                Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
         }
 
         private sealed class LooperTicker : Ticker
@@ -155,11 +170,17 @@ namespace Xamarin.Forms.Platform.Android
             if (mApplication != null && !Platform.IsSleeping) { Platform.IsSleeping = true; mApplication.SendSleep(); }
         }
 
-        /// <summary>Hands Back to the shown page; closes the activity when nothing is left to pop.</summary>
+        /// <summary>
+        /// Hands Back to the top page (the last modal page, else the main page), which passes it on
+        /// to its navigation; a modal page that doesn't take it is popped; else the activity closes.
+        /// </summary>
         public override void OnBackPressed()
         {
-            if (Platform.CurrentPage?.SendBackButtonPressed() != true)
-                base.OnBackPressed();
+            var main = mApplication?.MainPage;
+            var top = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+            if (top?.SendBackButtonPressed() == true) return;
+            if (top != main) { main.Navigation.PopModalAsync(); return; }
+            base.OnBackPressed();
         }
     }
 
@@ -184,6 +205,7 @@ namespace Xamarin.Forms.Platform.Android
             sApplication = application;
             sContext = context;
             Looper.MainLooper.IdleHandler = Update;
+            Alert = null;
             MessagingCenter.Unsubscribe<Page, AlertArguments>(typeof(Platform), "Xamarin.SendAlert");
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Platform), "Xamarin.SendAlert", (page, alert) => Alert = alert);
         }

@@ -17,16 +17,17 @@ namespace AndroidHost
 {
     public static class Host
     {
-        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | signin <user> <password> | quit";
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | submit <values> | quit";
         private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
         private static string sBrowserUrl, sBrowserPage;
+        private static readonly Stack<string> sBrowserHistory = new Stack<string>();
         private static int sBrowserBusy;
 
-        static Host() => Android.Support.CustomTabs.Browser.UrlOpened += url => Visit(url, null);
+        static Host() => Android.Support.CustomTabs.Browser.UrlOpened += url => { sBrowserHistory.Clear(); Visit(url, null); };
 
         /// <summary>
         /// The browser: loads the page; a redirect to an app's own link (not http) goes to the
-        /// activity that takes it, as Android hands links to apps; a page stays shown.
+        /// activity that takes it, as Android hands links to apps, and closes the browser.
         /// </summary>
         private static void Visit(string url, System.Net.Http.HttpContent form)
         {
@@ -38,7 +39,12 @@ namespace AndroidHost
                     var response = form == null ? await sHttp.GetAsync(url) : await sHttp.PostAsync(url, form);
                     var location = response.Headers.Location;
                     if (location != null && !location.IsAbsoluteUri) location = new Uri(new Uri(url), location);
-                    if (location == null) { sBrowserUrl = url; sBrowserPage = await response.Content.ReadAsStringAsync(); }
+                    if (location == null)
+                    {
+                        if (sBrowserUrl != null && sBrowserUrl != url) sBrowserHistory.Push(sBrowserUrl);
+                        sBrowserUrl = url;
+                        sBrowserPage = await response.Content.ReadAsStringAsync();
+                    }
                     else if (location.Scheme == "http" || location.Scheme == "https") Visit(location.ToString(), null);
                     else
                     {
@@ -51,12 +57,43 @@ namespace AndroidHost
             });
         }
 
-        private static string SignIn(string arg)
+        private static readonly System.Text.RegularExpressions.Regex sInput = new System.Text.RegularExpressions.Regex("<input name=\"([^\"]+)\"");
+        private static readonly System.Text.RegularExpressions.Regex sLink = new System.Text.RegularExpressions.Regex("<a href=\"([^\"]+)\">([^<]*)</a>");
+
+        /// <summary>The page as text: its words, its form's fields and its links.</summary>
+        private static string BrowserText()
         {
-            var parts = arg.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
-            if (sBrowserUrl == null || sBrowserPage?.Contains("<form") != true) return "no sign-in page is open";
-            Visit(sBrowserUrl, new System.Net.Http.FormUrlEncodedContent(new Dictionary<string, string> {
-                ["username"] = parts.ElementAtOrDefault(0) ?? "", ["password"] = parts.ElementAtOrDefault(1) ?? "" }));
+            var fields = sInput.Matches(sBrowserPage).Select(m => m.Groups[1].Value).ToList();
+            var words = System.Text.RegularExpressions.Regex.Replace(sLink.Replace(sBrowserPage, ""), "<[^>]+>", " ").Trim();
+            var text = new StringBuilder($"[browser] {sBrowserUrl}\n");
+            if (words.Length > 0) text.AppendLine(System.Text.RegularExpressions.Regex.Replace(words, "\\s+", " "));
+            if (fields.Count > 0) text.AppendLine($"[form: {string.Join(" ", fields)}] (submit <value> ... in this order)");
+            foreach (System.Text.RegularExpressions.Match link in sLink.Matches(sBrowserPage)) text.AppendLine($"[link: {link.Groups[2].Value}]");
+            return text.ToString().TrimEnd();
+        }
+
+        /// <summary>Fills the page's form with the values, in the order of its fields, and sends it.</summary>
+        private static string Submit(string arg)
+        {
+            var fields = sBrowserUrl == null ? new List<string>() : sInput.Matches(sBrowserPage).Select(m => m.Groups[1].Value).ToList();
+            if (fields.Count == 0) return "no form is open";
+            var values = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            Visit(sBrowserUrl, new System.Net.Http.FormUrlEncodedContent(fields.Select((f, i) => new KeyValuePair<string, string>(f, values.ElementAtOrDefault(i) ?? ""))));
+            return "";
+        }
+
+        private static string BrowserTap(string text)
+        {
+            var link = sLink.Matches(sBrowserPage).FirstOrDefault(m => Matches(m.Groups[2].Value, text, false));
+            if (link == null) return $"no link \"{text}\"";
+            Visit(new Uri(new Uri(sBrowserUrl), System.Net.WebUtility.HtmlDecode(link.Groups[1].Value)).ToString(), null);
+            return "";
+        }
+
+        private static string BrowserBack()
+        {
+            sBrowserUrl = null;
+            if (sBrowserHistory.Count > 0) Visit(sBrowserHistory.Pop(), null);
             return "";
         }
 
@@ -75,6 +112,8 @@ namespace AndroidHost
             StartLooper();
             Run(() => { foreach (var activity in ActivityThread.Activities.ToList()) activity.Finish(); });
             WaitIdle();
+            sBrowserUrl = null;
+            sBrowserHistory.Clear();
             ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
             WaitIdle();
         }
@@ -130,11 +169,11 @@ namespace AndroidHost
             {
                 switch (parts[0].ToLowerInvariant())
                 {
-                    case "tap": return Tap(arg);
+                    case "tap": return sBrowserUrl != null ? BrowserTap(arg) : Tap(arg);
                     case "type": return Type(arg);
                     case "select": return Select(arg);
-                    case "back": if (sBrowserUrl != null) sBrowserUrl = null; else ActivityThread.PressBack(); return "";
-                    case "signin": return SignIn(arg);
+                    case "back": if (sBrowserUrl != null) return BrowserBack(); ActivityThread.PressBack(); return "";
+                    case "submit": return Submit(arg);
                     case "menu": return Menu();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
@@ -153,7 +192,7 @@ namespace AndroidHost
             if (alert != null)
                 text.AppendLine($"[alert] {alert.Title}: {alert.Message?.Replace("\n", " ")}  (ok: {alert.Accept ?? alert.Cancel}{(alert.Accept != null && alert.Cancel != null ? ", cancel: " + alert.Cancel : "")})");
             if (sBrowserUrl != null)
-                return text.Append($"[browser] {sBrowserUrl}\n{(sBrowserPage.Contains("<form") ? "[sign-in form: signin <user> <password>]" : sBrowserPage)}").ToString();
+                return text.Append(BrowserText()).ToString();
             var page = Platform.CurrentPage;
             if (page == null) return text.Append("(no page)").ToString();
             text.AppendLine($"== {page.Title ?? page.GetType().Name} ({page.GetType().Name}) ==");

@@ -270,7 +270,10 @@ namespace CydeliaApi
                 return new { access_token = access, token_type = "Bearer", expires_in = 3600, refresh_token = refreshToken, scope = r.F("scope") };
             });
             Route("GET", "/connect/authorize", false, r => Results.Content(
-                "<html><body><form method=\"post\"><input name=\"username\"/><input name=\"password\" type=\"password\"/><button>Sign in</button></form></body></html>", "text/html"));
+                "<html><body><form method=\"post\"><input name=\"username\"/><input name=\"password\" type=\"password\"/><button>Sign in</button></form>" +
+                $"<a href=\"/Account/Signup?returnUrl={Uri.EscapeDataString(r.Ctx.Request.Path + r.Ctx.Request.QueryString)}\">Create an account</a></body></html>", "text/html"));
+            Route("GET", "/Account/Signup", false, r => Results.Content(
+                "<html><body><form method=\"post\"><input name=\"name\"/><input name=\"email\"/><input name=\"username\"/><input name=\"password\" type=\"password\"/><button>Sign up</button></form></body></html>", "text/html"));
             Route("POST", "/connect/authorize", false, r =>
             {
                 var user = store.CheckPassword(r.F("username"), r.F("password"));
@@ -286,8 +289,10 @@ namespace CydeliaApi
             });
             // Sign-out page: sends the browser back to the app's own link, the redirect registered for it.
             Route("GET", "/connect/logout/app", false, r => Results.Redirect("com-belvolio-cydelia-auth://app/logout"));
+            // From the sign-up page (returnUrl set) a new account goes back to the sign-in page.
             Route("POST", "/Account/Signup", false, r =>
-                store.Register(r.F("name"), r.F("email"), r.F("username"), r.F("password")) is string error ? Json(Fail(error), 400) : Ok("Account created"));
+                store.Register(r.F("name"), r.F("email"), r.F("username"), r.F("password")) is string error ? Json(Fail(error), 400)
+                : r.Q("returnUrl") is string back && back.StartsWith("/") ? Results.Redirect(back) : Ok("Account created"));
 
             return app;
         }

@@ -32,11 +32,12 @@ namespace Belvolio.Cydelia.App.Services
 
                 } catch (Exception ex) {
 
-                    // Only an HTTP 401 or an SDK AuthorizationFailure triggers a fresh sign-in
-                    // before the next attempt; any other failure is just retried with the same
-                    // auth key.
+                    // Only an HTTP 401, an SDK AuthorizationFailure or a missing key (not signed in
+                    // yet) triggers a fresh sign-in before the next attempt; any other failure is
+                    // just retried with the same auth key.
                     if (ex is Microsoft.Rest.HttpOperationException && (ex as Microsoft.Rest.HttpOperationException).Response.StatusCode == System.Net.HttpStatusCode.Unauthorized
                         || ex is CydeliaApiClient.ApiException && (ex as CydeliaApiClient.ApiException).ApiError == CydeliaApiClient.ApiError.AuthorizationFailure
+                        || ex is CydeliaApiClient.ApiException && (ex as CydeliaApiClient.ApiException).ApiError == CydeliaApiClient.ApiError.MissingAuthKey
                     ) {
                         //Unathorized
                         try {

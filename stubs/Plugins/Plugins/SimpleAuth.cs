@@ -111,8 +111,9 @@ namespace SimpleAuth
             mAccount = null;
             var codeTask = mAuthenticator.GetAuthCode();
             CurrentShowAuthenticator?.Invoke(mAuthenticator);
-            var code = await codeTask;
-            mAuthenticator.Reset();
+            string code;
+            try { code = await codeTask; }
+            finally { mAuthenticator.Reset(); }
             return mAccount = await RequestToken(("grant_type", "authorization_code"), ("code", code), ("redirect_uri", mAuthenticator.RedirectUrl));
         }
 
