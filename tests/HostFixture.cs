@@ -41,6 +41,18 @@ namespace Belvolio.Tests
             AndroidHost.Host.Launch();
         }
 
+        /// <summary>Waits until the shown page has the text; returns the page.</summary>
+        public static string WaitForText(string text)
+        {
+            var page = AndroidHost.Host.Describe();
+            for (int i = 0; i < 100 && !page.Contains(text); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                page = AndroidHost.Host.Describe();
+            }
+            return page;
+        }
+
         /// <summary>Types the commands into the host in order and returns the page shown after them.</summary>
         public static string Do(params string[] commands)
         {

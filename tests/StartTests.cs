@@ -35,14 +35,20 @@ namespace Belvolio.Tests
         }
 
         [Fact]
-        public void TheTrendingViewModelLoadsTheFeedFromTheApi()
+        public void TheTrendingViewModelLoadsTheFeedPageByPageAndRefreshes()
         {
             Host.Launch();
             var trending = Host.Run(() => { var vm = new TrendingViewModel(); vm.LoadVideos(); return vm; });
-            Assert.True(Host.WaitFor(() => trending.ItemList?.Count > 0));
-            var page = Host.Run(() => trending.Page);
-            Assert.Equal(2, page);
+            Assert.True(Host.WaitFor(() => trending.ItemList?.Count == 10));
             Assert.All(trending.ItemList, v => Assert.False(string.IsNullOrEmpty(v.Title)));
+
+            // The end of the list asks for the next pages, until the last; a refresh starts again.
+            Host.Run(() => trending.LoadMoreItemsCommand.Execute(null));
+            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 20));
+            Host.Run(() => trending.LoadMoreItemsCommand.Execute(null));
+            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 28 && trending.Page == 4));
+            Host.Run(() => trending.RefreshCommand.Execute(null));
+            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 10 && trending.Page == 2));
         }
     }
 }

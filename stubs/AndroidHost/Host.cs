@@ -17,7 +17,7 @@ namespace AndroidHost
 {
     public static class Host
     {
-        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | back | menu | ok | cancel | submit <values> | quit";
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | scroll [up] | refresh | back | menu | ok | cancel | submit <values> | quit";
         private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
         private static string sBrowserUrl, sBrowserPage;
         private static readonly Stack<string> sBrowserHistory = new Stack<string>();
@@ -114,6 +114,9 @@ namespace AndroidHost
             WaitIdle();
             sBrowserUrl = null;
             sBrowserHistory.Clear();
+            sTop.Clear();
+            sCells.Clear();
+            sOnScreen.Clear();
             ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
             WaitIdle();
         }
@@ -175,6 +178,8 @@ namespace AndroidHost
                     case "back": if (sBrowserUrl != null) return BrowserBack(); ActivityThread.PressBack(); return "";
                     case "submit": return Submit(arg);
                     case "menu": return Menu();
+                    case "scroll": return Scroll(arg);
+                    case "refresh": return Refresh();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
                     default: return Help;
@@ -187,6 +192,7 @@ namespace AndroidHost
         /// <summary>The shown page as text: its title, then its views in order; an open alert comes first.</summary>
         public static string Describe() => Run(() =>
         {
+            ShowRows();
             var text = new StringBuilder();
             var alert = Platform.Alert;
             if (alert != null)
@@ -196,8 +202,10 @@ namespace AndroidHost
             var page = Platform.CurrentPage;
             if (page == null) return text.Append("(no page)").ToString();
             text.AppendLine($"== {page.Title ?? page.GetType().Name} ({page.GetType().Name}) ==");
+            if (Tabs() is TabbedPage tabs) text.AppendLine($"[tabs: {string.Join(" | ", tabs.Children.Select(c => c.Title))}]");
             foreach (var item in page.ToolbarItems) text.AppendLine($"[toolbar: {item.Text}]");
             int entries = 0;
+            var sLabels = Tappables(page).ToDictionary(t => t.View, t => t.Label);
             foreach (var element in Shown(page))
             {
                 switch (element)
@@ -215,16 +223,55 @@ namespace AndroidHost
                     case Switch toggle:
                         text.AppendLine($"[switch: {(toggle.IsToggled ? "on" : "off")}]"); break;
                     case ListView list:
-                        int n = 0;
-                        foreach (var item in Items(list))
-                            text.AppendLine($"  {++n}. {string.Join(" | ", Texts(CellFor(list, item)))}");
+                        var items = Items(list);
+                        int top = Top(list);
+                        for (int i = top; i < Math.Min(items.Count, top + Rows); i++)
+                        {
+                            var cell = CellFor(list, items[i]);
+                            text.AppendLine($"  {i + 1}. {string.Join(" | ", Texts(cell))}");
+                            foreach (var (_, label) in Tappables(cell))
+                                text.AppendLine($"     [tap: {i + 1}. {label}]");
+                        }
+                        if (items.Count > Rows) text.AppendLine($"  (rows {top + 1}-{Math.Min(items.Count, top + Rows)} of {items.Count}: scroll / scroll up)");
                         break;
                 }
-                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any() && !(element is Button))
-                    text.AppendLine($"[tap: {Texts(view).FirstOrDefault() ?? view.AutomationId ?? view.GetType().Name}]");
+                if (element is View view && sLabels.TryGetValue(view, out var name))
+                    text.AppendLine($"[tap: {name}]");
             }
             return text.ToString().TrimEnd();
         });
+
+        /// <summary>Pull to refresh on the page's list.</summary>
+        private static string Refresh()
+        {
+            var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => l.IsPullToRefreshEnabled);
+            if (list == null) return "nothing to refresh";
+            ((IListViewController)list).SendRefreshing();
+            return "";
+        }
+
+        /// <summary>
+        /// The views with a tap gesture under the element, named by their x:Name, else their
+        /// text, else their type; a name that repeats gets #2, #3, ...
+        /// </summary>
+        private static IEnumerable<(View View, string Label)> Tappables(Element root)
+        {
+            var seen = new Dictionary<string, int>();
+            foreach (var view in Shown(root).OfType<View>().Where(v => !(v is Button) && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any()))
+            {
+                var name = (view.StyleId != null && view.StyleId != "self" ? view.StyleId : null) ?? Texts(view).FirstOrDefault() ?? view.AutomationId ?? view.GetType().Name;
+                seen[name] = seen.TryGetValue(name, out int n) ? n + 1 : 1;
+                yield return (view, seen[name] == 1 ? name : $"{name} #{seen[name]}");
+            }
+        }
+
+        /// <summary>The tabbed page the shown page sits in, if any.</summary>
+        private static TabbedPage Tabs()
+        {
+            Element element = Platform.CurrentPage;
+            while (element != null && !(element is TabbedPage)) element = element.Parent;
+            return element as TabbedPage;
+        }
 
         private static string Answer(bool accept)
         {
@@ -251,17 +298,24 @@ namespace AndroidHost
                 return Answer(string.Equals(text, Platform.Alert.Accept, StringComparison.OrdinalIgnoreCase) || Platform.Alert.Cancel == null
                     || !string.Equals(text, Platform.Alert.Cancel, StringComparison.OrdinalIgnoreCase));
             var page = Platform.CurrentPage;
+            var tab = Tabs()?.Children.FirstOrDefault(c => Matches(c.Title, text));
+            if (tab != null) { Tabs().CurrentPage = tab; return ""; }
             var toolbar = page.ToolbarItems.FirstOrDefault(i => Matches(i.Text, text));
             if (toolbar != null) { ((IMenuItemController)toolbar).Activate(); return ""; }
+            var tappables = Tappables(page).ToList();
+            foreach (var list in Shown(page).OfType<ListView>())
+                foreach (var item in Items(list).Skip(Top(list)).Take(Rows))
+                    tappables.AddRange(Tappables(CellFor(list, item)).Select(t => (t.View, $"{Items(list).IndexOf(item) + 1}. {t.Label}")));
             foreach (var exact in new[] { true, false })
+            {
                 foreach (var element in Shown(page))
                 {
                     if (element is Button button && Matches(button.Text, text, exact)) { ((IButtonController)button).SendClicked(); return ""; }
                     if (element is ImageButton image && Matches(image.AutomationId ?? image.Source?.ToString(), text, exact)) { ((IButtonController)image).SendClicked(); return ""; }
-                    if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap
-                        && (Matches(view.AutomationId, text, exact) || Texts(view).Any(t => Matches(t, text, exact))))
-                    { tap.SendTapped(view); return ""; }
                 }
+                var hit = tappables.FirstOrDefault(t => Matches(t.Label, text, exact));
+                if (hit.View != null) { hit.View.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(hit.View); return ""; }
+            }
             return $"nothing to tap called \"{text}\"";
         }
 
@@ -282,10 +336,56 @@ namespace AndroidHost
             var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
             var items = list == null ? new List<object>() : Items(list);
             if (!int.TryParse(arg, out int n) || n < 1 || n > items.Count) return $"no item {arg}";
+            if (n - 1 < Top(list) || n - 1 >= Top(list) + Rows) ScrollTo(list, n - 1);
             list.NotifyRowTapped(n - 1, CellFor(list, items[n - 1]));
-            // The end of the list shows: a paging list asks for more, as it does on scrolling.
-            if (n == items.Count) list.SendCellAppearing(CellFor(list, items[n - 1]));
             return "";
+        }
+
+        /// <summary>Rows of a list on one screen.</summary>
+        public const int Rows = 10;
+        private static readonly Dictionary<ListView, int> sTop = new Dictionary<ListView, int>();
+        private static readonly Dictionary<ListView, Dictionary<object, Cell>> sCells = new Dictionary<ListView, Dictionary<object, Cell>>();
+        private static readonly HashSet<Cell> sOnScreen = new HashSet<Cell>();
+
+        private static int Top(ListView list) => sTop.TryGetValue(list, out int top) ? top : 0;
+
+        private static string Scroll(string arg)
+        {
+            var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
+            if (list == null) return "no list to scroll";
+            ScrollTo(list, Math.Max(0, Math.Min(Items(list).Count - 1, Top(list) + (arg == "up" ? -Rows : Rows))));
+            return "";
+        }
+
+        /// <summary>Scrolls the list so the row is on top; the list's renderer hears the native scroll.</summary>
+        private static void ScrollTo(ListView list, int top)
+        {
+            sTop[list] = top;
+            var native = Platform.GetRenderer(list)?.GetType().GetProperty("Control")?.GetValue(Platform.GetRenderer(list)) as Android.Widget.AbsListView;
+            native?.OnScroll(top, Rows, Items(list).Count);
+            ShowRows();
+        }
+
+        /// <summary>Rows that come on screen appear, and rows that leave it disappear, as the platform tells the list.</summary>
+        private static void ShowRows()
+        {
+            var page = Platform.CurrentPage;
+            var now = new HashSet<Cell>();
+            if (page != null)
+                foreach (var list in Shown(page).OfType<ListView>())
+                {
+                    var items = Items(list);
+                    for (int i = Top(list); i < Math.Min(items.Count, Top(list) + Rows); i++)
+                    {
+                        var cell = CellFor(list, items[i]);
+                        now.Add(cell);
+                        if (!sOnScreen.Contains(cell)) list.SendCellAppearing(cell);
+                    }
+                }
+            foreach (var gone in sOnScreen.Where(c => !now.Contains(c)).ToList())
+                (gone.Parent as ListView)?.SendCellDisappearing(gone);
+            sOnScreen.Clear();
+            sOnScreen.UnionWith(now);
         }
 
         private static bool Matches(string value, string text, bool exact = true) =>
@@ -309,11 +409,13 @@ namespace AndroidHost
         /// <summary>The row for the item, made from the list's template as the platform makes it.</summary>
         private static Cell CellFor(ListView list, object item)
         {
+            if (!sCells.TryGetValue(list, out var cells)) sCells[list] = cells = new Dictionary<object, Cell>();
+            if (cells.TryGetValue(item, out var kept)) return kept;
             var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
             var cell = template?.CreateContent() as Cell ?? new TextCell { Text = item?.ToString() };
             cell.BindingContext = item;
             cell.Parent = list;
-            return cell;
+            return cells[item] = cell;
         }
 
         private static IEnumerable<string> Texts(Element element)

@@ -1,0 +1,64 @@
+using System.Linq;
+using System.Threading.Tasks;
+using AndroidHost;
+using Belvolio.Cydelia.App.Views;
+using Belvolio.Cydelia.Sdk;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using static Belvolio.Tests.HostFixture;
+
+namespace Belvolio.Tests
+{
+    /// <summary>Jobs 2: news, channels, comments, from the start on the host.</summary>
+    [Collection("host")]
+    public class FeedJobTests
+    {
+        private readonly HostFixture mFixture;
+
+        public FeedJobTests(HostFixture fixture) { mFixture = fixture; }
+
+        private async Task StartOnNewsAsync()
+        {
+            await mFixture.StartAsync(onboarded: true, signedIn: true);
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+        }
+
+        [Fact]
+        public async Task TheNewsTabListsTheNewsChannelsVideos()
+        {
+            await StartOnNewsAsync();
+            var page = Do("refresh");
+            Assert.Contains("[tabs: Clubs | News | ZENRIREL+]", page);
+            Assert.Contains("1. Video 25", page);
+            Assert.Contains("4. Video 28", page);
+        }
+
+        [Fact]
+        public async Task TheClubsTabOpensAClubsVideos()
+        {
+            await StartOnNewsAsync();
+            Do("tap Clubs");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is ClubsPage));
+            WaitForText("  2. ");
+            Do("select 1");
+            var clubs = WaitForText("North Club");
+            Assert.Contains("North Club", clubs);
+            Assert.Contains("1. Video 2 ", clubs);
+        }
+
+        [Fact]
+        public async Task ACommentIsAddedFromTheVideosRowAndAnEmptyOneIsNot()
+        {
+            await StartOnNewsAsync();
+            Do("tap 2. Label");
+            Assert.IsType<CommentsPage>(Host.CurrentPage);
+            Do("tap Grid");
+            Assert.IsType<CommentsPage>(Host.CurrentPage);
+
+            Do("type 1 Good news", "tap Grid");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+            var client = new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+            Assert.Equal("Good news", (await client.GetVideoComments(26)).Items.Single().CommentBody);
+        }
+    }
+}
