@@ -30,7 +30,8 @@ namespace Belvolio.Tests
             var page = Do("refresh");
             Assert.Contains("[tabs: Clubs | News | ZENRIREL+]", page);
             Assert.Contains("1. Video 25", page);
-            Assert.Contains("4. Video 28", page);
+            Assert.Contains("2. Video 26", page);
+            Assert.DoesNotContain("3. ", page);
         }
 
         [Fact]
@@ -46,19 +47,43 @@ namespace Belvolio.Tests
             Assert.Contains("1. Video 2 ", clubs);
         }
 
+        private async Task<CydeliaApiClient> ClientAsync() =>
+            new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+
+        [Fact]
+        public async Task VideoDetailsGiveTheStreamVotesAndShare()
+        {
+            await StartOnNewsAsync();
+            Do("tap ZENRIREL+");
+            WaitForText("  1.");
+            Do("select 1");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is VideoDetailsPage));
+            Assert.Contains($"[video: {mFixture.Api.BaseUrl}media/27", WaitForText("[video: http"));
+
+            // A vote is sent once it has settled (Constants.VoteSettleTimeMS).
+            Do("tap VoteButton");
+            var client = await ClientAsync();
+            Assert.True(await EventuallyAsync(async () => (await client.GetVideo(27)).Item.Likes == 1));
+            Do("tap VoteButton #2");
+            Assert.True(await EventuallyAsync(async () => (await client.GetVideo(27)).Item is var v && v.Likes == 0 && v.Dislikes == 1));
+
+            Assert.Contains("[shared] Interviews video: Check out Video 27, from Interviews.", Do("tap ClearImageButton"));
+        }
+
         [Fact]
         public async Task ACommentIsAddedFromTheVideosRowAndAnEmptyOneIsNot()
         {
             await StartOnNewsAsync();
-            Do("tap 2. Label");
+            WaitForText("[tap: 1. Label]");
+            Do("tap 1. Label");
             Assert.IsType<CommentsPage>(Host.CurrentPage);
             Do("tap Grid");
             Assert.IsType<CommentsPage>(Host.CurrentPage);
 
             Do("type 1 Good news", "tap Grid");
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
-            var client = new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
-            Assert.Equal("Good news", (await client.GetVideoComments(26)).Items.Single().CommentBody);
+            var client = await ClientAsync();
+            Assert.Equal("Good news", (await client.GetVideoComments(25)).Items.Single().CommentBody);
         }
     }
 }

@@ -41,6 +41,17 @@ namespace Belvolio.Tests
             AndroidHost.Host.Launch();
         }
 
+        /// <summary>Asks until the condition holds, for up to ten seconds.</summary>
+        public static async Task<bool> EventuallyAsync(Func<Task<bool>> condition)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                if (await condition()) return true;
+                await Task.Delay(200);
+            }
+            return false;
+        }
+
         /// <summary>Waits until the shown page has the text; returns the page.</summary>
         public static string WaitForText(string text)
         {

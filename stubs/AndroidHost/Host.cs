@@ -21,7 +21,7 @@ namespace AndroidHost
         private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
         private static string sBrowserUrl, sBrowserPage;
         private static readonly Stack<string> sBrowserHistory = new Stack<string>();
-        private static int sBrowserBusy;
+        private static int sBrowserBusy, sSharesShown;
 
         static Host() => Android.Support.CustomTabs.Browser.UrlOpened += url => { sBrowserHistory.Clear(); Visit(url, null); };
 
@@ -204,6 +204,12 @@ namespace AndroidHost
             text.AppendLine($"== {page.Title ?? page.GetType().Name} ({page.GetType().Name}) ==");
             if (Tabs() is TabbedPage tabs) text.AppendLine($"[tabs: {string.Join(" | ", tabs.Children.Select(c => c.Title))}]");
             foreach (var item in page.ToolbarItems) text.AppendLine($"[toolbar: {item.Text}]");
+            // The share sheet shows what the app last handed to it.
+            while (sSharesShown < Plugin.Share.ShareImplementation.Shared.Count)
+            {
+                var shared = Plugin.Share.ShareImplementation.Shared[sSharesShown++];
+                text.AppendLine($"[shared] {shared.Title}: {shared.Text} {shared.Url}");
+            }
             int entries = 0;
             var sLabels = Tappables(page).ToDictionary(t => t.View, t => t.Label);
             foreach (var element in Shown(page))
@@ -220,6 +226,8 @@ namespace AndroidHost
                         text.AppendLine($"[entry {++entries}: {entry.Placeholder}] {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}"); break;
                     case Editor editor:
                         text.AppendLine($"[entry {++entries}: {editor.Placeholder}] {editor.Text}"); break;
+                    case View video when video.GetType().GetProperty("Source")?.PropertyType == typeof(string) && video.GetType().GetProperty("Status") is var status && status != null:
+                        text.AppendLine($"[video: {video.GetType().GetProperty("Source").GetValue(video)} {status.GetValue(video)}]"); break;
                     case Switch toggle:
                         text.AppendLine($"[switch: {(toggle.IsToggled ? "on" : "off")}]"); break;
                     case ListView list:

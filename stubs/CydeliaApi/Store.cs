@@ -61,14 +61,15 @@ namespace CydeliaApi
             Channels.Add(new Channel { Id = 4, Name = "Plus", Slug = "plus", Description = "For subscribers", Hidden = true });
             Channels.Add(new Channel { Id = 5, Name = "North Club", Slug = "north-club", Description = "Club in the north", ParentId = 3 });
             Channels.Add(new Channel { Id = 6, Name = "South Club", Slug = "south-club", Description = "Club in the south", ParentId = 3 });
-            Channels.Add(new Channel { Id = 23, Name = "News", Slug = "news", Description = "The app's news channel" });
+            Channels.Add(new Channel { Id = 23, Name = "News", Slug = "news", Description = "The app's news channel", ParentId = 4 });
+            Channels.Add(new Channel { Id = 24, Name = "Interviews", Slug = "interviews", Description = "Long talks for subscribers", ParentId = 4 });
             foreach (var (id, name) in new[] { (1L, "jazz"), (2L, "football"), (3L, "news"), (4L, "behind the scenes") })
                 Tags.Add(new TagDto(id, name));
             for (var i = 1; i <= 28; i++)
             {
                 Videos.Add(new Video
                 {
-                    Id = i, ChannelId = i > 24 ? 23 : new long[] { 1, 2, 5, 6, 4 }[i % 5], Title = $"Video {i}", Description = $"What do you think of video {i}?",
+                    Id = i, ChannelId = i > 26 ? 24 : i > 24 ? 23 : new long[] { 1, 2, 5, 6, 4 }[i % 5], Title = $"Video {i}", Description = $"What do you think of video {i}?",
                     Publisher = i % 3 == 0 ? "demo" : "studio", Added = now.AddDays(-i), Duration = 60 + i, Tags = { 1 + i % 4 }, Live = i == 2
                 });
             }
