@@ -18,14 +18,16 @@ namespace Belvolio.Tests
     public sealed class ApiStandIn : IAsyncDisposable
     {
         public WebApplication App { get; private set; }
+        public CydeliaApi.Store Store { get; private set; }
         public string BaseUrl { get; private set; }
 
         public static async Task<ApiStandIn> StartAsync()
         {
-            var app = CydeliaApi.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+            var store = new CydeliaApi.Store();
+            var app = CydeliaApi.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" }, store);
             await app.StartAsync();
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
-            return new ApiStandIn { App = app, BaseUrl = address.TrimEnd('/') + "/" };
+            return new ApiStandIn { App = app, Store = store, BaseUrl = address.TrimEnd('/') + "/" };
         }
 
         /// <summary>

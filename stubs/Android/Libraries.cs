@@ -99,6 +99,13 @@ namespace Firebase.Iid
     public class FirebaseInstanceIdService : Service
     {
         public virtual void OnTokenRefresh() { }
+
+        /// <summary>What Firebase does when it issues the token: tells the app's instance id service, on the main thread.</summary>
+        public static void TokenIssued() => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+        {
+            foreach (var type in ActivityThread.FindComponents(typeof(FirebaseInstanceIdService), "com.google.firebase.INSTANCE_ID_EVENT"))
+                ((FirebaseInstanceIdService)Activator.CreateInstance(type)).OnTokenRefresh();
+        });
     }
 
     /// <summary>The instance id token: FIREBASE_TOKEN from the environment, else a new one per run.</summary>
@@ -114,6 +121,13 @@ namespace Firebase.Messaging
     public class FirebaseMessagingService : Service
     {
         public virtual void OnMessageReceived(RemoteMessage message) { }
+
+        /// <summary>What Firebase does with a push message: hands it to the app's messaging service, on the main thread.</summary>
+        public static void Deliver(RemoteMessage message) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+        {
+            foreach (var type in ActivityThread.FindComponents(typeof(FirebaseMessagingService), "com.google.firebase.MESSAGING_EVENT"))
+                ((FirebaseMessagingService)Activator.CreateInstance(type)).OnMessageReceived(message);
+        });
     }
 
     public class RemoteMessage : Java.Lang.Object

@@ -345,9 +345,13 @@ namespace Android.App
 
         /// <summary>The activity whose intent filter takes the intent's action and data scheme, as for a link.</summary>
         private static Type Resolve(Intent intent) =>
+            FindComponents(typeof(Activity), intent.Action).FirstOrDefault(t => t.GetCustomAttributes<IntentFilterAttribute>()
+                .Any(f => intent.Data != null && intent.Data.ToString().StartsWith(f.DataScheme + ":")));
+
+        /// <summary>The app's components of the kind whose intent filter names the action.</summary>
+        public static IEnumerable<Type> FindComponents(Type kind, string action) =>
             AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException x) { return x.Types.Where(t => t != null).ToArray(); } })
-                .FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttributes<IntentFilterAttribute>()
-                    .Any(f => f.Actions.Contains(intent.Action) && intent.Data != null && intent.Data.ToString().StartsWith(f.DataScheme + ":")));
+                .Where(t => kind.IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action)));
 
         private static void Start(Intent intent, Bundle options)
         {

@@ -17,7 +17,7 @@ namespace AndroidHost
 {
     public static class Host
     {
-        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | scroll [up] | refresh | back | menu | ok | cancel | submit <values> | quit";
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | scroll [up] | refresh | back | menu | ok | cancel | submit <values> | push <title> | <body> | <key=value ...> | quit";
         private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
         private static string sBrowserUrl, sBrowserPage;
         private static readonly Stack<string> sBrowserHistory = new Stack<string>();
@@ -119,6 +119,9 @@ namespace AndroidHost
             sOnScreen.Clear();
             ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
             WaitIdle();
+            // Firebase issues the device's token once the app runs.
+            Firebase.Iid.FirebaseInstanceIdService.TokenIssued();
+            WaitIdle();
         }
 
         /// <summary>Runs the action on the main thread and waits for it.</summary>
@@ -179,6 +182,7 @@ namespace AndroidHost
                     case "submit": return Submit(arg);
                     case "menu": return Menu();
                     case "scroll": return Scroll(arg);
+                    case "push": return Push(arg);
                     case "refresh": return Refresh();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
@@ -197,6 +201,8 @@ namespace AndroidHost
             var alert = Platform.Alert;
             if (alert != null)
                 text.AppendLine($"[alert] {alert.Title}: {alert.Message?.Replace("\n", " ")}  (ok: {alert.Accept ?? alert.Cancel}{(alert.Accept != null && alert.Cancel != null ? ", cancel: " + alert.Cancel : "")})");
+            foreach (var notification in NotificationManager.Posted.Values)
+                text.AppendLine($"[notification] {notification.Title}: {notification.Text} (tap notification)");
             if (sBrowserUrl != null)
                 return text.Append(BrowserText()).ToString();
             var page = Platform.CurrentPage;
@@ -228,6 +234,8 @@ namespace AndroidHost
                         text.AppendLine($"[entry {++entries}: {editor.Placeholder}] {editor.Text}"); break;
                     case View video when video.GetType().GetProperty("Source")?.PropertyType == typeof(string) && video.GetType().GetProperty("Status") is var status && status != null:
                         text.AppendLine($"[video: {video.GetType().GetProperty("Source").GetValue(video)} {status.GetValue(video)}]"); break;
+                    case WebView web:
+                        text.AppendLine($"[web: {(web.Source as UrlWebViewSource)?.Url}]"); break;
                     case Switch toggle:
                         text.AppendLine($"[switch: {(toggle.IsToggled ? "on" : "off")}]"); break;
                     case ListView list:
@@ -248,6 +256,16 @@ namespace AndroidHost
             }
             return text.ToString().TrimEnd();
         });
+
+        /// <summary>A push message from Firebase: push title | body | key=value ...</summary>
+        private static string Push(string arg)
+        {
+            var parts = arg.Split('|').Select(p => p.Trim()).ToArray();
+            var data = parts.ElementAtOrDefault(2)?.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2))
+                .ToDictionary(p => p[0], p => p.ElementAtOrDefault(1) ?? "");
+            Firebase.Messaging.FirebaseMessagingService.Deliver(new Firebase.Messaging.RemoteMessage(parts[0], parts.ElementAtOrDefault(1), data));
+            return "";
+        }
 
         /// <summary>Pull to refresh on the page's list.</summary>
         private static string Refresh()
@@ -305,6 +323,13 @@ namespace AndroidHost
             if (Platform.Alert != null)
                 return Answer(string.Equals(text, Platform.Alert.Accept, StringComparison.OrdinalIgnoreCase) || Platform.Alert.Cancel == null
                     || !string.Equals(text, Platform.Alert.Cancel, StringComparison.OrdinalIgnoreCase));
+            if (Matches("notification", text) && NotificationManager.Posted.Count > 0)
+            {
+                var posted = NotificationManager.Posted.First();
+                NotificationManager.Posted.Remove(posted.Key);
+                posted.Value.ContentIntent?.Send();
+                return "";
+            }
             var page = Platform.CurrentPage;
             var tab = Tabs()?.Children.FirstOrDefault(c => Matches(c.Title, text));
             if (tab != null) { Tabs().CurrentPage = tab; return ""; }

@@ -149,9 +149,10 @@ namespace CydeliaApi
                     return Fail("Title is required");
                 v.Title = r.F("title").Trim();
                 v.Description = r.F("convoStarter");
+                // Each tag is given by its id (as the app sends them) or by its name.
                 v.Tags = r.Fs("tags").Select(name => name.Trim()).Where(name => name.Length > 0).Distinct(StringComparer.OrdinalIgnoreCase).Select(name =>
                 {
-                    var tag = store.Tags.FirstOrDefault(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase));
+                    var tag = store.Tags.FirstOrDefault(t => t.TagId.ToString() == name || string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase));
                     if (tag == null)
                         store.Tags.Add(tag = new TagDto(store.NextId(), name));
                     return tag.TagId.Value;

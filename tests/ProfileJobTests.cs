@@ -1,0 +1,99 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using AndroidHost;
+using Belvolio.Cydelia.App;
+using Belvolio.Cydelia.App.Views;
+using Belvolio.Cydelia.App.Views.Onboarding;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using static Belvolio.Tests.HostFixture;
+
+namespace Belvolio.Tests
+{
+    /// <summary>Jobs 3: my videos, push, settings and web content, profile, password, photo, from the start on the host.</summary>
+    [Collection("host")]
+    public class ProfileJobTests
+    {
+        private readonly HostFixture mFixture;
+
+        public ProfileJobTests(HostFixture fixture) { mFixture = fixture; }
+
+        private CydeliaApi.User Demo => mFixture.Api.Store.Users.First(u => u.Username == "demo");
+
+        private async Task StartSignedInAsync()
+        {
+            await mFixture.StartAsync(onboarded: true, signedIn: true);
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+        }
+
+        [Fact]
+        public async Task AnOwnVideosTitleQuestionAndTagsAreSaved()
+        {
+            await StartSignedInAsync();
+            Do("menu", "tap MY VIDEOS");
+            WaitForText("1. South Club | Video 3");
+            Do("select 1");
+            Assert.Contains("[tap: NEWS]", WaitForText("[tap: NEWS]"));
+            Do("type 1 Renamed video", "type 2 Who scored?", "tap NEWS", "tap UPDATE");
+            var video = mFixture.Api.Store.Videos.First(v => v.Id == 3);
+            Assert.True(await EventuallyAsync(() => Task.FromResult(video.Title == "Renamed video")));
+            Assert.Equal("Who scored?", video.Description);
+            Assert.Equal(new[] { 3L, 4L }, video.Tags.OrderBy(t => t));
+        }
+
+        [Fact]
+        public async Task ThePushIdIsSentAtSignInAndAPushOpensItsVideo()
+        {
+            await mFixture.StartAsync(onboarded: false);
+            Do("tap GET STARTED", "tap SIGN UP", "submit demo demo123");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is PersonaliseOnboardPage));
+            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.PushId != null && Demo.PushId == Host.Run(() => Settings.FCMPushRegId))));
+
+            Do("push New club video | Watch it now | channelSlug=north-club contentId=2");
+            Assert.Contains("[notification] New club video: Watch it now", Host.Describe());
+            Do("tap FINISH");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+            Do("tap notification");
+            Assert.Contains("What do you think of video 2?", WaitForText("video 2?"));
+        }
+
+        [Fact]
+        public async Task SettingsOpenThePrivacyPageInTheWebView()
+        {
+            await StartSignedInAsync();
+            Assert.Contains("[web: https://help.videohub.test/privacy]", Do("menu", "tap SETTINGS", "tap PRIVACY POLICY"));
+        }
+
+        [Fact]
+        public async Task TheProfileIsSavedAndThePasswordChangeChecksItsFields()
+        {
+            await StartSignedInAsync();
+            Do("menu", "tap PROFILE", "type 1 Demo Person", "tap SAVE");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.Name == "Demo Person")));
+
+            Do("menu", "tap PROFILE", "tap ContentView", "type 1 demo123", "type 2 newpass1", "type 3 newpass2", "tap DONE");
+            Assert.Contains("New Password and Confirm Password do not match", Host.Describe());
+            Do("type 1 wrong", "type 3 newpass1", "tap DONE");
+            Assert.Equal("demo123", Demo.Password);
+            Do("type 1 demo123", "tap DONE");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.Password == "newpass1")));
+            Demo.Password = "demo123";
+        }
+
+        [Fact]
+        public async Task AProfilePhotoIsResizedAndUploaded()
+        {
+            // A 1200 x 800 PNG from the gallery.
+            var photo = Path.Combine(Path.GetTempPath(), $"photo-{Guid.NewGuid():N}.png");
+            File.WriteAllBytes(photo, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 4, 176, 0, 0, 3, 32, 8, 2, 0, 0, 0 });
+            Plugin.Media.MediaImplementation.PhotoPath = photo;
+            await StartSignedInAsync();
+            Do("menu", "tap PROFILE", "tap editPhotoIcon", "tap RoundedButton", "tap SAVE CHANGES");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.ProfilePic != null)));
+            // The square crop of the shorter side, 360 x 360, as a JPEG.
+            Assert.Equal(new Android.Graphics.Bitmap(360, 360).Width, Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(Demo.ProfilePic)).Height);
+        }
+    }
+}
