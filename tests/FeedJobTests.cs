@@ -84,6 +84,7 @@ namespace Belvolio.Tests
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
             var client = await ClientAsync();
             Assert.Equal("Good news", (await client.GetVideoComments(25)).Items.Single().CommentBody);
+            Assert.Contains("Good news", WaitForText("Good news"));
         }
     }
 }

@@ -89,6 +89,8 @@ namespace Belvolio.Cydelia.App.ViewModels
                     {
                         CommentsList.Add(VideoComment.FromModel(c));
                     }
+                    // Adding to the list raises no change of the first-comment line, so it is told here.
+                    OnPropertyChanged(nameof(FormattedFirstComment));
                     // The page only advances when comments came back, so an empty page is
                     // requested again on the next load.
                     mPage++;
