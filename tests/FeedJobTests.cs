@@ -68,6 +68,12 @@ namespace Belvolio.Tests
             Assert.True(await EventuallyAsync(async () => (await client.GetVideo(27)).Item is var v && v.Likes == 0 && v.Dislikes == 1));
 
             Assert.Contains("[shared] Interviews video: Check out Video 27, from Interviews.", Do("tap ClearImageButton"));
+
+            // The details page follows the device's orientation: 90 degrees settles as landscape.
+            Do("rotate 90");
+            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.ReverseLandscape));
+            Do("rotate 0");
+            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.Portrait));
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace AndroidHost
 {
     public static class Host
     {
-        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | scroll [up] | refresh | back | menu | ok | cancel | submit <values> | push <title> | <body> | <key=value ...> | quit";
+        public const string Help = "commands: tap <text> | type <field> <text> | select <n> | scroll [up] | refresh | back | menu | ok | cancel | submit <values> | push <title> | <body> | <key=value ...> | rotate <degrees> | quit";
         private static readonly System.Net.Http.HttpClient sHttp = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
         private static string sBrowserUrl, sBrowserPage;
         private static readonly Stack<string> sBrowserHistory = new Stack<string>();
@@ -183,6 +183,7 @@ namespace AndroidHost
                     case "menu": return Menu();
                     case "scroll": return Scroll(arg);
                     case "push": return Push(arg);
+                    case "rotate": return Rotate(arg);
                     case "refresh": return Refresh();
                     case "ok": return Answer(true);
                     case "cancel": return Answer(false);
@@ -264,6 +265,15 @@ namespace AndroidHost
             var data = parts.ElementAtOrDefault(2)?.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=', 2))
                 .ToDictionary(p => p[0], p => p.ElementAtOrDefault(1) ?? "");
             Firebase.Messaging.FirebaseMessagingService.Deliver(new Firebase.Messaging.RemoteMessage(parts[0], parts.ElementAtOrDefault(1), data));
+            return "";
+        }
+
+        /// <summary>The device turned to the angle: the orientation sensor tells the enabled listeners.</summary>
+        private static string Rotate(string arg)
+        {
+            if (!int.TryParse(arg, out int degrees)) return "rotate <degrees>";
+            foreach (var listener in Android.Views.OrientationEventListener.Enabled.ToList())
+                listener.OnOrientationChanged(degrees);
             return "";
         }
 
