@@ -93,7 +93,8 @@ namespace Belvolio.Tests
             Do("menu", "tap PROFILE", "tap editPhotoIcon", "tap RoundedButton", "tap SAVE CHANGES");
             Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.ProfilePic != null)));
             // The square crop of the shorter side, 360 x 360, as a JPEG.
-            Assert.Equal(new Android.Graphics.Bitmap(360, 360).Width, Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(Demo.ProfilePic)).Height);
+            var uploaded = Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(Demo.ProfilePic));
+            Assert.Equal((360, 360), (uploaded.Width, uploaded.Height));
         }
     }
 }
