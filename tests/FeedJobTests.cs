@@ -51,7 +51,7 @@ namespace Belvolio.Tests
             new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
 
         [Fact]
-        public async Task VideoDetailsGiveTheStreamVotesAndShare()
+        public async Task VideoDetailsGiveTheStreamVotesFollowShareAndOrientation()
         {
             await StartOnNewsAsync();
             Do("tap ZENRIREL+");
@@ -68,6 +68,13 @@ namespace Belvolio.Tests
             Assert.True(await EventuallyAsync(async () => (await client.GetVideo(27)).Item is var v && v.Likes == 0 && v.Dislikes == 1));
 
             Assert.Contains("[shared] Interviews video: Check out Video 27, from Interviews.", Do("tap ClearImageButton"));
+
+            // The heading bar's follow button follows and unfollows the video's channel.
+            var demo = mFixture.Api.Store.Users.First(u => u.Username == "demo");
+            Do("tap FollowButton");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(demo.Channels.Contains(24))));
+            Do("tap FollowButton");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(!demo.Channels.Contains(24))));
 
             // The details page follows the device's orientation: 90 degrees settles as landscape.
             Do("rotate 90");

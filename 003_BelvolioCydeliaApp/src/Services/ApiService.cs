@@ -293,6 +293,26 @@ namespace Belvolio.Cydelia.App.Services
             });
         }
 
+        public static async Task FollowChannel (long channelID) {
+            await Call (async () =>
+            {
+                var response = await ApiClient.FollowChannel(channelID);
+                if (response?.Success != true) {
+                    throw new ApiServiceException(string.Join(", ", response?.Errors));
+                }
+            });
+        }
+
+        public static async Task UnfollowChannel (long channelID) {
+            await Call (async () =>
+            {
+                var response = await ApiClient.UnFollowChannel(channelID);
+                if (response?.Success != true) {
+                    throw new ApiServiceException(string.Join(", ", response?.Errors));
+                }
+            });
+        }
+
         public static async Task UpdateProfile (string name, string email, string username) {
             await Call (async () =>
             {

@@ -107,8 +107,19 @@ namespace Belvolio.Cydelia.App.ViewModels
             }
         }
 
-        private void FollowChannel(bool follow)
+        private async void FollowChannel(bool follow)
         {
+            try
+            {
+                if (follow)
+                    await ApiService.FollowChannel(ChannelID);
+                else
+                    await ApiService.UnfollowChannel(ChannelID);
+            }
+            catch (Exception)
+            {
+                await App.Current.MainPage.DisplayAlert(Constants.ChannelFollowErrorTitle, Constants.ChannelFollowErrorMsg, "OK");
+            }
 		}
 
         private async void SetLike()
