@@ -28,9 +28,9 @@ namespace Belvolio.Tests
         /// Starts the app as a new install (or onboarded and signed in with a token): clears what
         /// this process keeps from an earlier start and a new process would not have.
         /// </summary>
-        public async Task StartAsync(bool onboarded, bool signedIn = false)
+        public async Task StartAsync(bool onboarded, bool signedIn = false, string user = "demo", string password = "demo123")
         {
-            var token = signedIn ? (string)(await Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] : "";
+            var token = signedIn ? (string)(await Api.PasswordTokenAsync(user, password)).Body["access_token"] : "";
             AndroidHost.Host.Run(() =>
             {
                 Belvolio.Cydelia.App.Settings.IsOnboarded = onboarded;

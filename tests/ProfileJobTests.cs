@@ -83,6 +83,20 @@ namespace Belvolio.Tests
         }
 
         [Fact]
+        public async Task ARegisteredUserOpensTheUpgradePageAndStaysUnpaid()
+        {
+            lock (mFixture.Api.Store) mFixture.Api.Store.Register("Reader", "reader@videohub.test", "reader", "read123");
+            await mFixture.StartAsync(onboarded: true, signedIn: true, user: "reader", password: "read123");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+            Assert.Contains("UPGRADE", Do("menu"));
+            Assert.Contains("$5.95 per month", Do("tap UPGRADE"));
+            Do("tap UPGRADE");
+            Assert.IsType<UpgradeAccountPage>(Host.CurrentPage);
+            Assert.False(Host.Run(() => Globals.IsSubscriber));
+            Assert.Equal("registered", mFixture.Api.Store.Users.First(u => u.Username == "reader").Role);
+        }
+
+        [Fact]
         public async Task AProfilePhotoIsResizedAndUploaded()
         {
             // A 1200 x 800 PNG from the gallery.
