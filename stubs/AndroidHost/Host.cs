@@ -41,9 +41,10 @@ namespace AndroidHost
                     if (location != null && !location.IsAbsoluteUri) location = new Uri(new Uri(url), location);
                     if (location == null)
                     {
+                        var page = await response.Content.ReadAsStringAsync();
                         if (sBrowserUrl != null && sBrowserUrl != url) sBrowserHistory.Push(sBrowserUrl);
+                        sBrowserPage = page;
                         sBrowserUrl = url;
-                        sBrowserPage = await response.Content.ReadAsStringAsync();
                     }
                     else if (location.Scheme == "http" || location.Scheme == "https") Visit(location.ToString(), null);
                     else
@@ -52,7 +53,7 @@ namespace AndroidHost
                         ActivityThread.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(location.OriginalString)), null);
                     }
                 }
-                catch (Exception x) { sBrowserUrl = url; sBrowserPage = x.Message; }
+                catch (Exception x) { sBrowserPage = x.Message; sBrowserUrl = url; }
                 finally { Interlocked.Decrement(ref sBrowserBusy); }
             });
         }
