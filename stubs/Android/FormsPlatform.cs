@@ -239,14 +239,14 @@ namespace Xamarin.Forms.Platform.Android
 
         private static void Update()
         {
-            // Pages on screen are platform-enabled, as a platform marks them; alerts wait for it.
             var main = sApplication?.MainPage;
-            if (main != null)
-                foreach (var page in new[] { main }.Concat(main.Descendants()).Concat(main.Navigation.ModalStack).OfType<Page>())
-                    if (!(bool)sIsPlatformEnabled.GetValue(page)) sIsPlatformEnabled.SetValue(page, true);
-            var shown = FindShownPage(sApplication?.MainPage);
+            var shown = FindShownPage(main);
             if (shown != CurrentPage)
             {
+                // Pages on screen are platform-enabled, as a platform marks them; alerts wait for it.
+                if (main != null)
+                    foreach (var page in new[] { main }.Concat(main.Descendants()).Concat(main.Navigation.ModalStack).OfType<Page>())
+                        if (!(bool)sIsPlatformEnabled.GetValue(page)) sIsPlatformEnabled.SetValue(page, true);
                 var old = CurrentPage;
                 CurrentPage = shown;
                 old?.SendDisappearing();
@@ -254,13 +254,12 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (shown != null)
                 foreach (var element in new[] { shown }.Concat(shown.Descendants()).OfType<VisualElement>())
-                    if (!sRenderers.ContainsKey(element) && Registrar.Registered.GetHandlerType(element.GetType()) != null)
-                        CreateRenderer(element);
+                    if (!sRenderers.ContainsKey(element) && Registrar.Registered.GetHandlerType(element.GetType()) is Type type)
+                        CreateRenderer(element, type);
         }
 
-        private static void CreateRenderer(VisualElement element)
+        private static void CreateRenderer(VisualElement element, Type type)
         {
-            var type = Registrar.Registered.GetHandlerType(element.GetType());
             var renderer = (IVisualElementRenderer)(type.GetConstructor(new[] { typeof(Context) }) != null
                 ? Activator.CreateInstance(type, sContext) : Activator.CreateInstance(type));
             sRenderers[element] = renderer;

@@ -38,7 +38,6 @@ namespace Android.Support.CustomTabs
     {
         private CustomTabsIntent() { }
         public Intent Intent { get; } = new Intent();
-        public int ToolbarColor { get; private set; }
 
         /// <summary>Opens the URL in the browser stand-in.</summary>
         public void LaunchUrl(Context context, Android.Net.Uri url) => Browser.Open(url.ToString());
@@ -47,22 +46,17 @@ namespace Android.Support.CustomTabs
         {
             private readonly CustomTabsIntent mIntent = new CustomTabsIntent();
             public Builder(CustomTabsSession session) { }
-            public Builder SetToolbarColor(int color) { mIntent.ToolbarColor = color; return this; }
+            public Builder SetToolbarColor(int color) => this;
             public CustomTabsIntent Build() => mIntent;
         }
     }
 
-    /// <summary>The browser: keeps the URLs opened, in order, and tells who listens.</summary>
+    /// <summary>The browser: tells who shows it each URL opened.</summary>
     public static class Browser
     {
-        public static List<string> Opened { get; } = new List<string>();
         public static event Action<string> UrlOpened;
 
-        public static void Open(string url)
-        {
-            Opened.Add(url);
-            UrlOpened?.Invoke(url);
-        }
+        public static void Open(string url) => UrlOpened?.Invoke(url);
     }
 }
 
@@ -101,11 +95,8 @@ namespace Firebase.Iid
         public virtual void OnTokenRefresh() { }
 
         /// <summary>What Firebase does when it issues the token: tells the app's instance id service, on the main thread.</summary>
-        public static void TokenIssued() => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
-        {
-            foreach (var type in ActivityThread.FindComponents(typeof(FirebaseInstanceIdService), "com.google.firebase.INSTANCE_ID_EVENT"))
-                ((FirebaseInstanceIdService)Activator.CreateInstance(type)).OnTokenRefresh();
-        });
+        public static void TokenIssued() =>
+            ActivityThread.DeliverToServices<FirebaseInstanceIdService>("com.google.firebase.INSTANCE_ID_EVENT", service => service.OnTokenRefresh());
     }
 
     /// <summary>The instance id token: FIREBASE_TOKEN from the environment, else a new one per run.</summary>
@@ -123,11 +114,8 @@ namespace Firebase.Messaging
         public virtual void OnMessageReceived(RemoteMessage message) { }
 
         /// <summary>What Firebase does with a push message: hands it to the app's messaging service, on the main thread.</summary>
-        public static void Deliver(RemoteMessage message) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
-        {
-            foreach (var type in ActivityThread.FindComponents(typeof(FirebaseMessagingService), "com.google.firebase.MESSAGING_EVENT"))
-                ((FirebaseMessagingService)Activator.CreateInstance(type)).OnMessageReceived(message);
-        });
+        public static void Deliver(RemoteMessage message) =>
+            ActivityThread.DeliverToServices<FirebaseMessagingService>("com.google.firebase.MESSAGING_EVENT", service => service.OnMessageReceived(message));
     }
 
     public class RemoteMessage : Java.Lang.Object
@@ -153,8 +141,7 @@ namespace Firebase.Messaging
     public class FirebaseMessaging : Java.Lang.Object
     {
         public static FirebaseMessaging Instance { get; } = new FirebaseMessaging();
-        public List<string> Topics { get; } = new List<string>();
-        public void SubscribeToTopic(string topic) { if (!Topics.Contains(topic)) Topics.Add(topic); }
+        public void SubscribeToTopic(string topic) { }
     }
 }
 

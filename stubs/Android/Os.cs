@@ -39,8 +39,6 @@ namespace Android.OS
 
         public static Looper MainLooper { get; private set; }
         public Thread Thread { get; private set; }
-        /// <summary>Exceptions thrown by posted work; Android would end the app, here they are kept and printed.</summary>
-        public List<Exception> Errors { get; } = new List<Exception>();
         public bool IsIdle => mQueue.Count == 0 && mBusy == 0;
         /// <summary>Runs each time the queue has emptied, as a MessageQueue.IdleHandler does.</summary>
         public Action IdleHandler { get; set; }
@@ -56,24 +54,21 @@ namespace Android.OS
 
         public static void Loop()
         {
+            // Android would end the app on an uncaught exception; here it is printed and the loop goes on.
+            void Run(Action work)
+            {
+                try { work?.Invoke(); }
+                catch (Exception x) { Console.Error.WriteLine("E/AndroidRuntime: " + x); }
+            }
+
             foreach (var action in sMyLooper.mQueue.GetConsumingEnumerable())
             {
-                try { action(); }
-                catch (Exception x)
-                {
-                    sMyLooper.Errors.Add(x);
-                    Console.Error.WriteLine("E/AndroidRuntime: " + x);
-                }
-                finally
-                {
-                    if (sMyLooper.mQueue.Count == 0)
-                        try { sMyLooper.IdleHandler?.Invoke(); } catch (Exception x) { sMyLooper.Errors.Add(x); Console.Error.WriteLine("E/AndroidRuntime: " + x); }
-                    Interlocked.Decrement(ref sMyLooper.mBusy);
-                }
+                Run(action);
+                if (sMyLooper.mQueue.Count == 0)
+                    Run(sMyLooper.IdleHandler);
+                Interlocked.Decrement(ref sMyLooper.mBusy);
             }
         }
-
-        public void Quit() => mQueue.CompleteAdding();
 
         internal void Enqueue(Action action)
         {
@@ -274,10 +269,7 @@ namespace Android.App
         public Window Window { get; } = new Window();
         public ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
         public bool IsFinishing { get; private set; }
-        /// <summary>The layout given to SetContentView.</summary>
-        public int ContentViewId { get; private set; }
-
-        public void SetContentView(int layoutResId) => ContentViewId = layoutResId;
+        public void SetContentView(int layoutResId) { }
         public void StartActivity(Intent intent, Bundle options) => ActivityThread.StartActivity(intent, options);
 
         public void Finish()
@@ -348,8 +340,15 @@ namespace Android.App
             FindComponents(typeof(Activity), intent.Action).FirstOrDefault(t => t.GetCustomAttributes<IntentFilterAttribute>()
                 .Any(f => intent.Data != null && intent.Data.ToString().StartsWith(f.DataScheme + ":")));
 
+        /// <summary>Hands work to each of the app's services of the kind whose intent filter names the action, on the main thread.</summary>
+        public static void DeliverToServices<T>(string action, Action<T> deliver) => new Handler(Looper.MainLooper).Post(() =>
+        {
+            foreach (var type in FindComponents(typeof(T), action))
+                deliver((T)System.Activator.CreateInstance(type));
+        });
+
         /// <summary>The app's components of the kind whose intent filter names the action.</summary>
-        public static IEnumerable<Type> FindComponents(Type kind, string action) =>
+        private static IEnumerable<Type> FindComponents(Type kind, string action) =>
             AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException x) { return x.Types.Where(t => t != null).ToArray(); } })
                 .Where(t => kind.IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action)));
 

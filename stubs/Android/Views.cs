@@ -131,7 +131,6 @@ namespace Android.Graphics
         public byte G { get; }
         public byte B { get; }
         public byte A { get; }
-        public int ToArgb() => A << 24 | R << 16 | G << 8 | B;
     }
 
     /// <summary>A bitmap as its size; decoding reads the width and height of a PNG or JPEG header.</summary>
@@ -142,7 +141,6 @@ namespace Android.Graphics
         public Bitmap(int width, int height) { Width = width; Height = height; }
         public int Width { get; }
         public int Height { get; }
-        public bool IsRecycled { get; private set; }
 
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
             src.Width == dstWidth && src.Height == dstHeight ? src : new Bitmap(dstWidth, dstHeight);
@@ -154,7 +152,7 @@ namespace Android.Graphics
             return new Bitmap(width, height);
         }
 
-        public void Recycle() => IsRecycled = true;
+        public void Recycle() { }
 
         /// <summary>Writes a JPEG header carrying the size, which BitmapFactory reads back.</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)
