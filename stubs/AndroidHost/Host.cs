@@ -61,10 +61,13 @@ namespace AndroidHost
         private static readonly System.Text.RegularExpressions.Regex sInput = new System.Text.RegularExpressions.Regex("<input name=\"([^\"]+)\"");
         private static readonly System.Text.RegularExpressions.Regex sLink = new System.Text.RegularExpressions.Regex("<a href=\"([^\"]+)\">([^<]*)</a>");
 
+        private static List<string> FormFields() =>
+            sBrowserUrl == null ? new List<string>() : sInput.Matches(sBrowserPage).Select(m => m.Groups[1].Value).ToList();
+
         /// <summary>The page as text: its words, its form's fields and its links.</summary>
         private static string BrowserText()
         {
-            var fields = sInput.Matches(sBrowserPage).Select(m => m.Groups[1].Value).ToList();
+            var fields = FormFields();
             var words = System.Text.RegularExpressions.Regex.Replace(sLink.Replace(sBrowserPage, ""), "<[^>]+>", " ").Trim();
             var text = new StringBuilder($"[browser] {sBrowserUrl}\n");
             if (words.Length > 0) text.AppendLine(System.Text.RegularExpressions.Regex.Replace(words, "\\s+", " "));
@@ -76,7 +79,7 @@ namespace AndroidHost
         /// <summary>Fills the page's form with the values, in the order of its fields, and sends it.</summary>
         private static string Submit(string arg)
         {
-            var fields = sBrowserUrl == null ? new List<string>() : sInput.Matches(sBrowserPage).Select(m => m.Groups[1].Value).ToList();
+            var fields = FormFields();
             if (fields.Count == 0) return "no form is open";
             var values = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             Visit(sBrowserUrl, new System.Net.Http.FormUrlEncodedContent(fields.Select((f, i) => new KeyValuePair<string, string>(f, values.ElementAtOrDefault(i) ?? ""))));
@@ -219,7 +222,7 @@ namespace AndroidHost
                 text.AppendLine($"[shared] {shared.Title}: {shared.Text} {shared.Url}");
             }
             int entries = 0;
-            var sLabels = Tappables(page).ToDictionary(t => t.View, t => t.Label);
+            var labels = Tappables(page).ToDictionary(t => t.View, t => t.Label);
             foreach (var element in Shown(page))
             {
                 switch (element)
@@ -241,19 +244,17 @@ namespace AndroidHost
                     case Switch toggle:
                         text.AppendLine($"[switch: {(toggle.IsToggled ? "on" : "off")}]"); break;
                     case ListView list:
-                        var items = Items(list);
-                        int top = Top(list);
-                        for (int i = top; i < Math.Min(items.Count, top + Rows); i++)
+                        foreach (var (row, cell) in VisibleRows(list))
                         {
-                            var cell = CellFor(list, items[i]);
-                            text.AppendLine($"  {i + 1}. {string.Join(" | ", Texts(cell))}");
+                            text.AppendLine($"  {row}. {string.Join(" | ", Texts(cell))}");
                             foreach (var (_, label) in Tappables(cell))
-                                text.AppendLine($"     [tap: {i + 1}. {label}]");
+                                text.AppendLine($"     [tap: {row}. {label}]");
                         }
-                        if (items.Count > Rows) text.AppendLine($"  (rows {top + 1}-{Math.Min(items.Count, top + Rows)} of {items.Count}: scroll / scroll up)");
+                        int count = Items(list).Count, top = Top(list);
+                        if (count > Rows) text.AppendLine($"  (rows {top + 1}-{Math.Min(count, top + Rows)} of {count}: scroll / scroll up)");
                         break;
                 }
-                if (element is View view && sLabels.TryGetValue(view, out var name))
+                if (element is View view && labels.TryGetValue(view, out var name))
                     text.AppendLine($"[tap: {name}]");
             }
             return text.ToString().TrimEnd();
@@ -342,14 +343,15 @@ namespace AndroidHost
                 return "";
             }
             var page = Platform.CurrentPage;
-            var tab = Tabs()?.Children.FirstOrDefault(c => Matches(c.Title, text));
-            if (tab != null) { Tabs().CurrentPage = tab; return ""; }
+            var tabs = Tabs();
+            var tab = tabs?.Children.FirstOrDefault(c => Matches(c.Title, text));
+            if (tab != null) { tabs.CurrentPage = tab; return ""; }
             var toolbar = page.ToolbarItems.FirstOrDefault(i => Matches(i.Text, text));
             if (toolbar != null) { ((IMenuItemController)toolbar).Activate(); return ""; }
             var tappables = Tappables(page).ToList();
             foreach (var list in Shown(page).OfType<ListView>())
-                foreach (var item in Items(list).Skip(Top(list)).Take(Rows))
-                    tappables.AddRange(Tappables(CellFor(list, item)).Select(t => (t.View, $"{Items(list).IndexOf(item) + 1}. {t.Label}")));
+                foreach (var (row, cell) in VisibleRows(list))
+                    tappables.AddRange(Tappables(cell).Select(t => (t.View, $"{row}. {t.Label}")));
             foreach (var exact in new[] { true, false })
             {
                 foreach (var element in Shown(page))
@@ -375,9 +377,12 @@ namespace AndroidHost
             return "";
         }
 
+        /// <summary>The first list of the shown page that has rows.</summary>
+        private static ListView FirstList() => Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
+
         private static string Select(string arg)
         {
-            var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
+            var list = FirstList();
             var items = list == null ? new List<object>() : Items(list);
             if (!int.TryParse(arg, out int n) || n < 1 || n > items.Count) return $"no item {arg}";
             if (n - 1 < Top(list) || n - 1 >= Top(list) + Rows) ScrollTo(list, n - 1);
@@ -395,7 +400,7 @@ namespace AndroidHost
 
         private static string Scroll(string arg)
         {
-            var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => Items(l).Any());
+            var list = FirstList();
             if (list == null) return "no list to scroll";
             ScrollTo(list, Math.Max(0, Math.Min(Items(list).Count - 1, Top(list) + (arg == "up" ? -Rows : Rows))));
             return "";
@@ -405,7 +410,8 @@ namespace AndroidHost
         private static void ScrollTo(ListView list, int top)
         {
             sTop[list] = top;
-            var native = Platform.GetRenderer(list)?.GetType().GetProperty("Control")?.GetValue(Platform.GetRenderer(list)) as Android.Widget.AbsListView;
+            var renderer = Platform.GetRenderer(list);
+            var native = renderer?.GetType().GetProperty("Control")?.GetValue(renderer) as Android.Widget.AbsListView;
             native?.OnScroll(top, Rows, Items(list).Count);
             ShowRows();
         }
@@ -417,15 +423,11 @@ namespace AndroidHost
             var now = new HashSet<Cell>();
             if (page != null)
                 foreach (var list in Shown(page).OfType<ListView>())
-                {
-                    var items = Items(list);
-                    for (int i = Top(list); i < Math.Min(items.Count, Top(list) + Rows); i++)
+                    foreach (var (_, cell) in VisibleRows(list))
                     {
-                        var cell = CellFor(list, items[i]);
                         now.Add(cell);
                         if (!sOnScreen.Contains(cell)) list.SendCellAppearing(cell);
                     }
-                }
             foreach (var gone in sOnScreen.Where(c => !now.Contains(c)).ToList())
                 (gone.Parent as ListView)?.SendCellDisappearing(gone);
             sOnScreen.Clear();
@@ -450,6 +452,10 @@ namespace AndroidHost
 
         private static List<object> Items(ListView list) => list.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
 
+        /// <summary>The rows on screen, numbered from 1, with their cells.</summary>
+        private static IEnumerable<(int Row, Cell Cell)> VisibleRows(ListView list) =>
+            Items(list).Select((item, i) => (Row: i + 1, Item: item)).Skip(Top(list)).Take(Rows).Select(r => (r.Row, CellFor(list, r.Item)));
+
         /// <summary>The row for the item, made from the list's template as the platform makes it.</summary>
         private static Cell CellFor(ListView list, object item)
         {
@@ -466,8 +472,6 @@ namespace AndroidHost
         {
             var self = element switch { Label l => l.Text, Button b => b.Text, TextCell t => t.Text, _ => null };
             if (!string.IsNullOrWhiteSpace(self)) yield return self.Replace("\n", " ");
-            if (element is ViewCell cell && cell.View != null)
-                foreach (var t in Texts(cell.View)) yield return t;
             foreach (var child in ((IElementController)element).LogicalChildren)
                 if (!(child is VisualElement v) || v.IsVisible)
                     foreach (var t in Texts(child)) yield return t;
