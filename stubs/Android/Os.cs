@@ -12,15 +12,6 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Views;
 
-namespace Java.Lang
-{
-    public class Object : IDisposable
-    {
-        public void Dispose() => Dispose(true);
-        protected virtual void Dispose(bool disposing) { }
-    }
-}
-
 namespace Android.OS
 {
     public class Bundle : Java.Lang.Object
@@ -32,7 +23,7 @@ namespace Android.OS
     }
 
     /// <summary>The main thread's message queue: work posted to it runs one item at a time on the thread that loops.</summary>
-    public sealed class Looper
+    public sealed class Looper : Java.Lang.Object
     {
         [ThreadStatic] private static Looper sMyLooper;
         private readonly BlockingCollection<Action> mQueue = new BlockingCollection<Action>();
@@ -90,8 +81,15 @@ namespace Android.OS
         }
     }
 
+    public sealed class Message : Java.Lang.Object
+    {
+        internal Message(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     public class Handler : Java.Lang.Object
     {
+        public interface ICallback : Android.Runtime.IJavaObject { }
+
         private readonly Looper mLooper;
 
         public Handler() : this(Looper.MyLooper() ?? Looper.MainLooper) { }

@@ -243,3 +243,58 @@ namespace Android.App
         public void Notify(int id, Notification notification) => Posted[id] = notification;
     }
 }
+
+namespace Android.Views
+{
+    public interface ISurfaceHolder : Android.Runtime.IJavaObject { }
+
+    public class Surface : Java.Lang.Object
+    {
+        public Surface(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    public class SurfaceView : View { public SurfaceView(Android.Content.Context context) : base(context) { } }
+
+    public class TextureView : View { public TextureView(Android.Content.Context context) : base(context) { } }
+}
+
+namespace Android.Media
+{
+    public class MediaCrypto : Java.Lang.Object
+    {
+        public MediaCrypto(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    public class AudioTrack : Java.Lang.Object
+    {
+        public AudioTrack(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    public sealed class AudioAttributes : Java.Lang.Object { }
+
+    public sealed class AudioFormat : Java.Lang.Object { }
+}
+
+namespace Android.Text
+{
+    public class Layout : Java.Lang.Object
+    {
+        public sealed class Alignment : Java.Lang.Object
+        {
+            internal Alignment(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+        }
+    }
+}
+
+namespace Android.Util
+{
+    public class Pair : Java.Lang.Object
+    {
+        public Pair(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    public class SparseArray : Java.Lang.Object
+    {
+        public SparseArray(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+}

@@ -8,7 +8,7 @@ namespace Com.Google.Android.Exoplayer2.Audio
 	/// ExoPlayer library at runtime.
 	/// </summary>
 	[Register ("com/google/android/exoplayer2/audio/DolbyPassthroughAudioTrack", DoNotGenerateAcw = true)]
-	public sealed class DolbyPassthroughAudioTrack : Android.Media.AudioTrack
+	public sealed class DolbyPassthroughAudioTrack : global::Android.Media.AudioTrack
 	{
 		/// <summary>
 		/// The new modifier hides the AudioTrack fields. FindClass fills this cache on first use
@@ -41,7 +41,7 @@ namespace Com.Google.Android.Exoplayer2.Audio
 		static IntPtr id_ctor_Landroid_media_AudioAttributes_Landroid_media_AudioFormat_III;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.google.android.exoplayer2.audio']/class[@name='DolbyPassthroughAudioTrack']/constructor[@name='DolbyPassthroughAudioTrack' and count(parameter)=5 and parameter[1][@type='android.media.AudioAttributes'] and parameter[2][@type='android.media.AudioFormat'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register (".ctor", "(Landroid/media/AudioAttributes;Landroid/media/AudioFormat;III)V", "")]
-		public unsafe DolbyPassthroughAudioTrack (Android.Media.AudioAttributes attributes, Android.Media.AudioFormat format, int bufferSizeInBytes, int mode, int sessionId)
+		public unsafe DolbyPassthroughAudioTrack (global::Android.Media.AudioAttributes attributes, global::Android.Media.AudioFormat format, int bufferSizeInBytes, int mode, int sessionId)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed peer may already be bound to a Java object, for example when the runtime

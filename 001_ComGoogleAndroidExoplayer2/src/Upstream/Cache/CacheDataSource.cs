@@ -571,7 +571,7 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache
 
         // Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.exoplayer2.upstream.cache']/interface[@name='CacheDataSource.Flags']"
         [global::Android.Runtime.Register("com/google/android/exoplayer2/upstream/cache/CacheDataSource$Flags", DoNotGenerateAcw = true)]
-        [global::Java.Interop.JavaTypeParameters(new global::System.Type[] { })]
+        [global::Java.Interop.JavaTypeParameters(new string[] { })]
         public partial interface IFlags : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Lang.Annotation.IAnnotation
         {
         }

@@ -1,0 +1,15 @@
+// Stand-in of the ExoPlayer UI library's PlayerView (not in 001/002): a view that keeps the player it
+// shows and whether its playback controls are used; nothing is drawn. Compiled into 001's assembly.
+using Android.Content;
+using Android.Widget;
+
+namespace Com.Google.Android.Exoplayer2.UI
+{
+    public class PlayerView : FrameLayout
+    {
+        public PlayerView(Context context) : base(context) { }
+
+        public IPlayer Player { get; set; }
+        public bool UseController { get; set; } = true;
+    }
+}
