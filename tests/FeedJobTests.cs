@@ -1,6 +1,13 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Runtime;
+using Android.Views;
 using AndroidHost;
+using Belvolio.Cydelia.Player;
+using Com.Google.Android.Exoplayer2;
+using Com.Google.Android.Exoplayer2.UI;
+using Belvolio.Cydelia.App.Droid.Renderers;
 using Belvolio.Cydelia.App.Views;
 using Belvolio.Cydelia.Sdk;
 using Xamarin.Forms.Platform.Android;
@@ -81,6 +88,41 @@ namespace Belvolio.Tests
             Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.ReverseLandscape));
             Do("rotate 0");
             Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.Portrait));
+        }
+
+        /// <summary>The Java side of the ExoPlayer the element's renderer made.</summary>
+        private static JavaSimpleExoPlayer PlayerOf(MediaElementExoplayer element) => Host.Run(() =>
+            JavaVM.Get(((Java.Lang.Object)((PlayerView)((MediaElementExoplayerRenderer)Platform.GetRenderer(element)).Control).Player).Handle).Value as JavaSimpleExoPlayer);
+
+        [Fact]
+        public async Task TheFirstNewsVideoPlaysPausesOnTapAndPlaysFullscreen()
+        {
+            // The first row plays on its own, muted: renderer -> ExoPlayer binding -> player -> listener -> Status.
+            await StartOnNewsAsync();
+            var stream = $"{mFixture.Api.BaseUrl}media/25";
+            Assert.Contains($"[video: {stream} Playing]", WaitForText("Playing]"));
+
+            Do("tap 1. ctlButtonsContainer");
+            Assert.Contains($"[video: {stream} Paused]", WaitForText("Paused]"));
+
+            // The row's fullscreen button opens the fullscreen page, which plays the stream with sound.
+            Do("tap 1. Image");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is FullscreenVideoPage));
+            var element = Host.Run(() => (MediaElementExoplayer)Platform.CurrentPage.FindByName("cmpVideoView"));
+            Assert.True(Host.WaitFor(() => element.Status == VideoStatus.Playing));
+            var player = PlayerOf(element);
+            Assert.Equal((stream, true, 1f), (player.MediaUri, player.PlayWhenReady, player.Volume));
+
+            // Turned to landscape it goes immersive; back in portrait it leaves it.
+            Do("rotate 90");
+            Assert.True(Host.WaitFor(() => ((SystemUiFlags)ActivityThread.Top.Window.DecorView.SystemUiVisibility).HasFlag(SystemUiFlags.ImmersiveSticky)));
+            Do("rotate 0");
+            Assert.True(Host.WaitFor(() => !((SystemUiFlags)ActivityThread.Top.Window.DecorView.SystemUiVisibility).HasFlag(SystemUiFlags.ImmersiveSticky)));
+
+            // Done stops the player and goes back.
+            Do("tap ctlDoneLabel");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
+            Assert.Equal(SimpleExoPlayer.StateIdle, player.PlaybackState);
         }
 
         [Fact]

@@ -186,8 +186,8 @@ namespace Xamarin.Forms.Platform.Android
 
     /// <summary>
     /// Follows the page the app shows: after each turn of the main looper it looks for the shown
-    /// page (modal pages first, then the flyout's detail, navigation and tabbed pages), sends
-    /// Appearing and Disappearing when it changes, and creates the exported renderers of its views.
+    /// page (modal pages first, then the flyout's detail, navigation and tabbed pages), creates the
+    /// exported renderers of its views, and sends Appearing and Disappearing when it changes.
     /// </summary>
     public static class Platform
     {
@@ -221,16 +221,16 @@ namespace Xamarin.Forms.Platform.Android
         public static IVisualElementRenderer GetRenderer(VisualElement element) =>
             sRenderers.TryGetValue(element, out var renderer) ? renderer : null;
 
-        public static Page FindShownPage(Page page)
+        public static Page FindShownPage(Page page) => InnerPage(page?.Navigation.ModalStack.LastOrDefault() ?? page);
+
+        private static Page InnerPage(Page page)
         {
-            var modal = page?.Navigation.ModalStack.LastOrDefault();
-            if (modal != null) return FindShownPage(modal);
             switch (page)
             {
-                case FlyoutPage flyout: return flyout.IsPresented ? flyout.Flyout : FindShownPage(flyout.Detail);
-                case NavigationPage navigation: return FindShownPage(navigation.CurrentPage);
-                case TabbedPage tabbed: return FindShownPage(tabbed.CurrentPage);
-                case CarouselPage carousel: return FindShownPage(carousel.CurrentPage);
+                case FlyoutPage flyout: return flyout.IsPresented ? flyout.Flyout : InnerPage(flyout.Detail);
+                case NavigationPage navigation: return InnerPage(navigation.CurrentPage);
+                case TabbedPage tabbed: return InnerPage(tabbed.CurrentPage);
+                case CarouselPage carousel: return InnerPage(carousel.CurrentPage);
                 default: return page;
             }
         }
@@ -241,6 +241,9 @@ namespace Xamarin.Forms.Platform.Android
         {
             var main = sApplication?.MainPage;
             var shown = FindShownPage(main);
+            // A page's renderers are made before it appears, as the platform lays a page out first.
+            if (shown != null)
+                CreateRenderers(shown);
             if (shown != CurrentPage)
             {
                 // Pages on screen are platform-enabled, as a platform marks them; alerts wait for it.
@@ -252,10 +255,15 @@ namespace Xamarin.Forms.Platform.Android
                 old?.SendDisappearing();
                 shown?.SendAppearing();
             }
-            if (shown != null)
-                foreach (var element in new[] { shown }.Concat(shown.Descendants()).OfType<VisualElement>())
-                    if (!sRenderers.ContainsKey(element) && Registrar.Registered.GetHandlerType(element.GetType()) is Type type)
-                        CreateRenderer(element, type);
+        }
+
+        /// <summary>Creates the exported renderers of the element and the views under it, as the platform
+        /// does for a page it shows and for a list row it makes.</summary>
+        public static void CreateRenderers(Element root)
+        {
+            foreach (var element in new[] { root }.Concat(root.Descendants()).OfType<VisualElement>())
+                if (!sRenderers.ContainsKey(element) && Registrar.Registered.GetHandlerType(element.GetType()) is Type type)
+                    CreateRenderer(element, type);
         }
 
         private static void CreateRenderer(VisualElement element, Type type)

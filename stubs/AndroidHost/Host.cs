@@ -237,8 +237,8 @@ namespace AndroidHost
                         text.AppendLine($"[entry {++entries}: {entry.Placeholder}] {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}"); break;
                     case Editor editor:
                         text.AppendLine($"[entry {++entries}: {editor.Placeholder}] {editor.Text}"); break;
-                    case View video when video.GetType().GetProperty("Source")?.PropertyType == typeof(string) && video.GetType().GetProperty("Status") is var status && status != null:
-                        text.AppendLine($"[video: {video.GetType().GetProperty("Source").GetValue(video)} {status.GetValue(video)}]"); break;
+                    case View video when VideoLine(video) is string line:
+                        text.AppendLine(line); break;
                     case WebView web:
                         text.AppendLine($"[web: {(web.Source as UrlWebViewSource)?.Url}]"); break;
                     case Switch toggle:
@@ -249,6 +249,8 @@ namespace AndroidHost
                             text.AppendLine($"  {row}. {string.Join(" | ", Texts(cell))}");
                             foreach (var (_, label) in Tappables(cell))
                                 text.AppendLine($"     [tap: {row}. {label}]");
+                            foreach (var line in Shown(cell).OfType<View>().Select(VideoLine).Where(l => l != null))
+                                text.AppendLine("     " + line);
                         }
                         int count = Items(list).Count, top = Top(list);
                         if (count > Rows) text.AppendLine($"  (rows {top + 1}-{Math.Min(count, top + Rows)} of {count}: scroll / scroll up)");
@@ -426,10 +428,13 @@ namespace AndroidHost
                     foreach (var (_, cell) in VisibleRows(list))
                     {
                         now.Add(cell);
-                        if (!sOnScreen.Contains(cell)) list.SendCellAppearing(cell);
+                        if (!sOnScreen.Contains(cell)) { list.SendCellAppearing(cell); cell.SendAppearing(); }
                     }
             foreach (var gone in sOnScreen.Where(c => !now.Contains(c)).ToList())
+            {
                 (gone.Parent as ListView)?.SendCellDisappearing(gone);
+                gone.SendDisappearing();
+            }
             sOnScreen.Clear();
             sOnScreen.UnionWith(now);
         }
@@ -465,8 +470,14 @@ namespace AndroidHost
             var cell = template?.CreateContent() as Cell ?? new TextCell { Text = item?.ToString() };
             cell.BindingContext = item;
             cell.Parent = list;
+            if (cell is ViewCell viewCell && viewCell.View != null) Platform.CreateRenderers(viewCell.View);
             return cells[item] = cell;
         }
+
+        /// <summary>A video view's source and status (the app's players have both).</summary>
+        private static string VideoLine(View video) =>
+            video.GetType().GetProperty("Source")?.PropertyType == typeof(string) && video.GetType().GetProperty("Status") is var status && status != null
+                ? $"[video: {video.GetType().GetProperty("Source").GetValue(video)} {status.GetValue(video)}]" : null;
 
         private static IEnumerable<string> Texts(Element element)
         {
