@@ -83,12 +83,16 @@ namespace Belvolio.Tests
             Do("tap FollowButton");
             Assert.True(await EventuallyAsync(() => Task.FromResult(!demo.Channels.Contains(24))));
 
-            // The details page follows the device's orientation: 90 degrees settles as landscape.
+            // The play overlay starts the stream; turned to landscape while playing, the player goes full screen.
+            Do("tap cntPlayOverlay");
+            Assert.Contains($"[video: {mFixture.Api.BaseUrl}media/27 Playing]", WaitForText("Playing]"));
             Do("rotate 90");
-            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.ReverseLandscape));
+            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.ReverseLandscape && Immersive()));
             Do("rotate 0");
-            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.Portrait));
+            Assert.True(Host.WaitFor(() => Belvolio.Cydelia.App.App.Current.DeviceOrientation == Belvolio.Utility.Orientation.Portrait && !Immersive()));
         }
+
+        private static bool Immersive() => ((SystemUiFlags)ActivityThread.Top.Window.DecorView.SystemUiVisibility).HasFlag(SystemUiFlags.ImmersiveSticky);
 
         /// <summary>The Java side of the ExoPlayer the element's renderer made.</summary>
         private static JavaSimpleExoPlayer PlayerOf(MediaElementExoplayer element) => Host.Run(() =>
@@ -115,9 +119,9 @@ namespace Belvolio.Tests
 
             // Turned to landscape it goes immersive; back in portrait it leaves it.
             Do("rotate 90");
-            Assert.True(Host.WaitFor(() => ((SystemUiFlags)ActivityThread.Top.Window.DecorView.SystemUiVisibility).HasFlag(SystemUiFlags.ImmersiveSticky)));
+            Assert.True(Host.WaitFor(Immersive));
             Do("rotate 0");
-            Assert.True(Host.WaitFor(() => !((SystemUiFlags)ActivityThread.Top.Window.DecorView.SystemUiVisibility).HasFlag(SystemUiFlags.ImmersiveSticky)));
+            Assert.True(Host.WaitFor(() => !Immersive()));
 
             // Done stops the player and goes back.
             Do("tap ctlDoneLabel");
