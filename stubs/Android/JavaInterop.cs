@@ -367,13 +367,10 @@ namespace Android.Runtime
         {
             lock (sImplementations)
             {
+                // A class's implementation sits beside its binding, which is loaded by the time it is used.
                 if (!sImplementations.TryGetValue(className, out var type))
-                {
-                    type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Loadable)
+                    sImplementations[className] = type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(Loadable)
                         .FirstOrDefault(t => t.GetCustomAttribute<JavaClassAttribute>()?.Name == className);
-                    if (type != null)
-                        sImplementations[className] = type;
-                }
                 return type;
             }
         }
