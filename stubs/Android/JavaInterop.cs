@@ -149,9 +149,9 @@ namespace Android.Runtime
         public static void SetField(IntPtr handle, IntPtr field, float value) => JavaVM.SetField(handle, field, new JValue(value));
         public static void SetField(IntPtr handle, IntPtr field, IntPtr value) => JavaVM.SetField(handle, field, new JValue(value));
 
-        public static IntPtr NewString(string value) => value == null ? IntPtr.Zero : JavaVM.Add(new JavaVM.JObject("java/lang/String") { Value = value });
+        public static IntPtr NewString(string value) => JavaVM.Wrap("java/lang/String", value);
         public static string GetString(IntPtr handle, JniHandleOwnership transfer) => JavaVM.Get(handle)?.Value as string;
-        public static IntPtr NewArray<T>(T[] array) => array == null ? IntPtr.Zero : JavaVM.Add(new JavaVM.JObject("[") { Value = array.Clone() });
+        public static IntPtr NewArray<T>(T[] array) => JavaVM.Wrap("[", array?.Clone());
         public static Array GetArray(IntPtr handle, JniHandleOwnership transfer, Type elementType) => ((Array)JavaVM.Get(handle)?.Value)?.Clone() as Array;
         public static void CopyArray<T>(IntPtr source, T[] destination) => Array.Copy((Array)JavaVM.Get(source).Value, destination, destination.Length);
         public static void CopyArray<T>(T[] source, IntPtr destination) => Array.Copy(source, (Array)JavaVM.Get(destination).Value, source.Length);
@@ -303,7 +303,7 @@ namespace Android.Runtime
         {
             var obj = Get(handle) ?? throw new NullReferenceException("Java method called on null");
             var member = Member(method);
-            if (obj.Value != null && Implementation(obj.ClassName) != null)
+            if (obj.Value?.GetType().IsDefined(typeof(JavaClassAttribute)) == true)
                 return ToJValue(Invoke(obj.Value.GetType().GetMethods().Where(m => m.Name == member.Name && !m.IsStatic), obj.Value, member.Signature, args));
             if (virtualCall && obj.Peer != null && obj.Peer.GetType().GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw != true)
                 return CallManaged(obj.Peer, handle, member, args);
