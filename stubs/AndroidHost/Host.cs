@@ -175,6 +175,8 @@ namespace AndroidHost
             var parts = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length == 0) return "";
             var arg = parts.Length > 1 ? parts[1].Trim() : "";
+            // Rows that loaded since the page was last shown are on screen before the user acts.
+            if (Run(ShowRows)) WaitIdle();
             string answer = Run(() =>
             {
                 switch (parts[0].ToLowerInvariant())
@@ -418,8 +420,8 @@ namespace AndroidHost
             ShowRows();
         }
 
-        /// <summary>Rows that come on screen appear, and rows that leave it disappear, as the platform tells the list.</summary>
-        private static void ShowRows()
+        /// <summary>Rows that come on screen appear, and rows that leave it disappear, as the platform tells the list; true when a row appeared.</summary>
+        private static bool ShowRows()
         {
             var page = Platform.CurrentPage;
             var now = new HashSet<Cell>();
@@ -435,8 +437,10 @@ namespace AndroidHost
                 (gone.Parent as ListView)?.SendCellDisappearing(gone);
                 gone.SendDisappearing();
             }
+            bool appeared = !now.IsSubsetOf(sOnScreen);
             sOnScreen.Clear();
             sOnScreen.UnionWith(now);
+            return appeared;
         }
 
         private static bool Matches(string value, string text, bool exact = true) =>
