@@ -249,6 +249,8 @@ namespace AndroidHost
                         foreach (var (row, cell) in VisibleRows(list))
                         {
                             text.AppendLine($"  {row}. {string.Join(" | ", Texts(cell))}");
+                            foreach (var button in Shown(cell).OfType<Button>())
+                                text.AppendLine($"     [button: {row}. {button.Text}]");
                             foreach (var (_, label) in Tappables(cell))
                                 text.AppendLine($"     [tap: {row}. {label}]");
                             foreach (var line in Shown(cell).OfType<View>().Select(VideoLine).Where(l => l != null))
@@ -353,9 +355,13 @@ namespace AndroidHost
             var toolbar = page.ToolbarItems.FirstOrDefault(i => Matches(i.Text, text));
             if (toolbar != null) { ((IMenuItemController)toolbar).Activate(); return ""; }
             var tappables = Tappables(page).ToList();
+            var rowButtons = new List<(Button Button, string Label)>();
             foreach (var list in Shown(page).OfType<ListView>())
                 foreach (var (row, cell) in VisibleRows(list))
+                {
                     tappables.AddRange(Tappables(cell).Select(t => (t.View, $"{row}. {t.Label}")));
+                    rowButtons.AddRange(Shown(cell).OfType<Button>().Select(b => (b, $"{row}. {b.Text}")));
+                }
             foreach (var exact in new[] { true, false })
             {
                 foreach (var element in Shown(page))
@@ -363,6 +369,8 @@ namespace AndroidHost
                     if (element is Button button && Matches(button.Text, text, exact)) { ((IButtonController)button).SendClicked(); return ""; }
                     if (element is ImageButton image && Matches(image.AutomationId ?? image.Source?.ToString(), text, exact)) { ((IButtonController)image).SendClicked(); return ""; }
                 }
+                var pressed = rowButtons.FirstOrDefault(b => Matches(b.Label, text, exact));
+                if (pressed.Button != null) { ((IButtonController)pressed.Button).SendClicked(); return ""; }
                 var hit = tappables.FirstOrDefault(t => Matches(t.Label, text, exact));
                 if (hit.View != null) { hit.View.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(hit.View); return ""; }
             }
