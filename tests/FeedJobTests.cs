@@ -52,6 +52,10 @@ namespace Belvolio.Tests
             var clubs = WaitForText("North Club");
             Assert.Contains("North Club", clubs);
             Assert.Contains("1. Video 2 ", clubs);
+
+            // The club is kept, and found again by its id when the app next starts.
+            var club = await Host.Run(() => Belvolio.Cydelia.App.Services.ApiService.GetChannelByID(Belvolio.Cydelia.App.Settings.LastClubsChannelID));
+            Assert.Equal("North Club", club.Name);
         }
 
         private async Task<CydeliaApiClient> ClientAsync() =>
@@ -144,6 +148,25 @@ namespace Belvolio.Tests
             var client = await ClientAsync();
             Assert.Equal("Good news", (await client.GetVideoComments(25)).Items.Single().CommentBody);
             Assert.Contains("Good news", WaitForText("Good news"));
+        }
+
+        [Fact]
+        public async Task ACommentOnTheDetailsPageIsDownVotedAndReported()
+        {
+            await StartOnNewsAsync();
+            var client = await ClientAsync();
+            await client.AddCommentToVideo(27, "Fair point");
+            var comment = mFixture.Api.Store.Comments.Single(c => c.Body == "Fair point");
+            Do("tap ZENRIREL+");
+            WaitForText("  1.");
+            Do("select 1");
+            WaitForText("Fair point");
+
+            Do("tap 1. 0 #2");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(comment.Dislikes.Contains("demo"))));
+            Do("tap 1. ContentView");
+            Assert.Contains("[alert] Report Comment: Thank you, the comment has been reported", Do("tap 1. REPORT"));
+            Assert.Contains("demo", comment.Reports);
         }
     }
 }

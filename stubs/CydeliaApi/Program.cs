@@ -59,7 +59,7 @@ namespace CydeliaApi
             Comment FindComment(long id) => store.Comments.FirstOrDefault(c => c.Id == id);
 
             // channels
-            Route("GET", "/api/v1/channel", false, r => List(Store.Page(store.Channels.Where(c => c.ParentId == null && (!c.Hidden || r.Flag("includeHidden"))).Select(store.ToDto), r.PageQ), r.PageQ));
+            Route("GET", "/api/v1/channel", false, r => List(Store.Page(store.Channels.Where(c => !c.Hidden || r.Flag("includeHidden")).Select(store.ToDto), r.PageQ), r.PageQ));
             Route("GET", "/api/v1/channel/following", true, r => List(Store.Page(store.Channels.Where(c => r.User.Channels.Contains(c.Id)).Select(store.ToDto), r.PageQ), r.PageQ));
             Route("GET", "/api/v1/channel/byslug/{slug}", false, r =>
                 store.Channels.FirstOrDefault(c => c.Slug == (string)r.Ctx.Request.RouteValues["slug"]) is Channel c ? Single(store.ToDto(c)) : NotFound("Channel"));
