@@ -54,5 +54,22 @@ namespace Belvolio.Tests
             var comments = await client.GetVideoComments(3);
             Assert.Equal("Nice one", comments.Items.Single().CommentBody);
         }
+
+        [Fact]
+        public async Task AViewRaisesAVideoInTrendingAndANotificationIsMarkedRead()
+        {
+            await using var api = await ApiStandIn.StartAsync();
+            var client = new CydeliaApiClient(api.BaseUrl) { AuthKey = (string)(await api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+
+            Assert.True((await client.RegisterContentView(20)).Success);
+            Assert.Equal(20, (await client.GetTrendingFeed(30, 1, authenticated: false)).Items[0].ItemId);
+
+            var notification = (await client.GetNotifications()).Items.Single();
+            Assert.False(notification.HasBeenSeen);
+            Assert.True((await client.MarkNotificationAsRead(notification.NotificationId.Value)).Success);
+            Assert.True((await client.GetNotifications()).Items.Single().HasBeenSeen);
+            var missing = await Assert.ThrowsAsync<HttpOperationException>(() => client.MarkNotificationAsRead(99));
+            Assert.Equal(HttpStatusCode.NotFound, missing.Response.StatusCode);
+        }
     }
 }
