@@ -347,7 +347,7 @@ namespace Android.App
 
         /// <summary>The app's components of the kind whose intent filter names the action.</summary>
         private static IEnumerable<Type> FindComponents(Type kind, string action) =>
-            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException x) { return x.Types.Where(t => t != null).ToArray(); } })
+            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(Android.Runtime.JavaVM.Loadable)
                 .Where(t => kind.IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(action)));
 
         private static void Start(Intent intent, Bundle options)
