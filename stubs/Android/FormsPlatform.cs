@@ -255,7 +255,11 @@ namespace Xamarin.Forms.Platform.Android
                 old?.SendDisappearing();
                 shown?.SendAppearing();
             }
+            Updated?.Invoke();
         }
+
+        /// <summary>Raised after each update, on the main thread: the device's list views lay out their rows then.</summary>
+        public static event Action Updated;
 
         /// <summary>Creates the exported renderers of the element and the views under it, as the platform
         /// does for a page it shows and for a list row it makes.</summary>

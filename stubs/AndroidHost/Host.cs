@@ -23,7 +23,12 @@ namespace AndroidHost
         private static readonly Stack<string> sBrowserHistory = new Stack<string>();
         private static int sBrowserBusy, sSharesShown;
 
-        static Host() => Android.Support.CustomTabs.Browser.UrlOpened += url => { sBrowserHistory.Clear(); Visit(url, null); };
+        static Host()
+        {
+            Android.Support.CustomTabs.Browser.UrlOpened += url => { sBrowserHistory.Clear(); Visit(url, null); };
+            // Rows come on screen as their items load, as a device's list lays them out.
+            Platform.Updated += ShowRows;
+        }
 
         /// <summary>
         /// The browser: loads the page; a redirect to an app's own link (not http) goes to the
@@ -118,9 +123,7 @@ namespace AndroidHost
             WaitIdle();
             sBrowserUrl = null;
             sBrowserHistory.Clear();
-            sTop.Clear();
-            sCells.Clear();
-            sOnScreen.Clear();
+            Run(() => { sTop.Clear(); sCells.Clear(); sOnScreen.Clear(); });
             ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
             WaitIdle();
             // Firebase issues the device's token once the app runs.
@@ -175,8 +178,6 @@ namespace AndroidHost
             var parts = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length == 0) return "";
             var arg = parts.Length > 1 ? parts[1].Trim() : "";
-            // Rows that loaded since the page was last shown are on screen before the user acts.
-            if (Run(ShowRows)) WaitIdle();
             string answer = Run(() =>
             {
                 switch (parts[0].ToLowerInvariant())
@@ -203,7 +204,6 @@ namespace AndroidHost
         /// <summary>The shown page as text: its title, then its views in order; an open alert comes first.</summary>
         public static string Describe() => Run(() =>
         {
-            ShowRows();
             var text = new StringBuilder();
             var alert = Platform.Alert;
             if (alert != null)
@@ -428,8 +428,8 @@ namespace AndroidHost
             ShowRows();
         }
 
-        /// <summary>Rows that come on screen appear, and rows that leave it disappear, as the platform tells the list; true when a row appeared.</summary>
-        private static bool ShowRows()
+        /// <summary>Rows that come on screen appear, and rows that leave it disappear, as the platform tells the list.</summary>
+        private static void ShowRows()
         {
             var page = Platform.CurrentPage;
             var now = new HashSet<Cell>();
@@ -445,10 +445,8 @@ namespace AndroidHost
                 (gone.Parent as ListView)?.SendCellDisappearing(gone);
                 gone.SendDisappearing();
             }
-            bool appeared = !now.IsSubsetOf(sOnScreen);
             sOnScreen.Clear();
             sOnScreen.UnionWith(now);
-            return appeared;
         }
 
         private static bool Matches(string value, string text, bool exact = true) =>
