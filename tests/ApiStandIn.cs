@@ -41,6 +41,10 @@ namespace Belvolio.Tests
             return ((int)response.StatusCode, JObject.Parse(await response.Content.ReadAsStringAsync()));
         }
 
+        /// <summary>The access token of a password sign-in.</summary>
+        public async Task<string> AccessTokenAsync(string username = "demo", string password = "demo123") =>
+            (string)(await PasswordTokenAsync(username, password)).Body["access_token"];
+
         public async ValueTask DisposeAsync()
         {
             await App.StopAsync();

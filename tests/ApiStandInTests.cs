@@ -42,7 +42,7 @@ namespace Belvolio.Tests
         public async Task TrendingFeedPagesAndCommentRules()
         {
             await using var api = await ApiStandIn.StartAsync();
-            var client = new CydeliaApiClient(api.BaseUrl) { AuthKey = (string)(await api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+            var client = new CydeliaApiClient(api.BaseUrl) { AuthKey = await api.AccessTokenAsync() };
 
             var first = await client.GetTrendingFeed(30, 1, authenticated: false);
             var second = await client.GetTrendingFeed(30, 2, authenticated: false);
@@ -59,7 +59,7 @@ namespace Belvolio.Tests
         public async Task AViewRaisesAVideoInTrendingAndANotificationIsMarkedRead()
         {
             await using var api = await ApiStandIn.StartAsync();
-            var client = new CydeliaApiClient(api.BaseUrl) { AuthKey = (string)(await api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+            var client = new CydeliaApiClient(api.BaseUrl) { AuthKey = await api.AccessTokenAsync() };
 
             Assert.True((await client.RegisterContentView(20)).Success);
             Assert.Equal(20, (await client.GetTrendingFeed(30, 1, authenticated: false)).Items[0].ItemId);

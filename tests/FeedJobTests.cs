@@ -24,16 +24,10 @@ namespace Belvolio.Tests
 
         public FeedJobTests(HostFixture fixture) { mFixture = fixture; }
 
-        private async Task StartOnNewsAsync()
-        {
-            await mFixture.StartAsync(onboarded: true, signedIn: true);
-            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
-        }
-
         [Fact]
         public async Task TheNewsTabListsTheNewsChannelsVideos()
         {
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             var page = Do("refresh");
             Assert.Contains("[tabs: Clubs | News | ZENRIREL+]", page);
             Assert.Contains("1. Video 25", page);
@@ -44,7 +38,7 @@ namespace Belvolio.Tests
         [Fact]
         public async Task TheClubsTabOpensAClubsVideos()
         {
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             Do("tap Clubs");
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is ClubsPage));
             WaitForText("  2. ");
@@ -59,12 +53,12 @@ namespace Belvolio.Tests
         }
 
         private async Task<CydeliaApiClient> ClientAsync() =>
-            new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"] };
+            new CydeliaApiClient(mFixture.Api.BaseUrl) { AuthKey = await mFixture.Api.AccessTokenAsync() };
 
         [Fact]
         public async Task VideoDetailsGiveTheStreamVotesFollowShareAndOrientation()
         {
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             Do("tap ZENRIREL+");
             WaitForText("  1.");
             Do("select 1");
@@ -81,7 +75,7 @@ namespace Belvolio.Tests
             Assert.Contains("[shared] Interviews video: Check out Video 27, from Interviews.", Do("tap ClearImageButton"));
 
             // The heading bar's follow button follows and unfollows the video's channel.
-            var demo = mFixture.Api.Store.Users.First(u => u.Username == "demo");
+            var demo = mFixture.Demo;
             Do("tap FollowButton");
             Assert.True(await EventuallyAsync(() => Task.FromResult(demo.Channels.Contains(24))));
             Do("tap FollowButton");
@@ -106,7 +100,7 @@ namespace Belvolio.Tests
         public async Task TheFirstNewsVideoPlaysPausesOnTapAndPlaysFullscreen()
         {
             // The first row plays on its own, muted: renderer -> ExoPlayer binding -> player -> listener -> Status.
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             var stream = $"{mFixture.Api.BaseUrl}media/25";
             Assert.Contains($"[video: {stream} Playing]", WaitForText("Playing]"));
 
@@ -136,7 +130,7 @@ namespace Belvolio.Tests
         [Fact]
         public async Task ACommentIsAddedFromTheVideosRowAndAnEmptyOneIsNot()
         {
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             WaitForText("[tap: 1. Label]");
             Do("tap 1. Label");
             Assert.IsType<CommentsPage>(Host.CurrentPage);
@@ -153,7 +147,7 @@ namespace Belvolio.Tests
         [Fact]
         public async Task ACommentOnTheDetailsPageIsDownVotedAndReported()
         {
-            await StartOnNewsAsync();
+            await mFixture.StartOnNewsAsync();
             var client = await ClientAsync();
             await client.AddCommentToVideo(27, "Fair point");
             var comment = mFixture.Api.Store.Comments.Single(c => c.Body == "Fair point");

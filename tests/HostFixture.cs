@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -30,7 +31,7 @@ namespace Belvolio.Tests
         /// </summary>
         public async Task StartAsync(bool onboarded, bool signedIn = false, string user = "demo", string password = "demo123")
         {
-            var token = signedIn ? (string)(await Api.PasswordTokenAsync(user, password)).Body["access_token"] : "";
+            var token = signedIn ? await Api.AccessTokenAsync(user, password) : "";
             AndroidHost.Host.Run(() =>
             {
                 Belvolio.Cydelia.App.Settings.IsOnboarded = onboarded;
@@ -40,6 +41,15 @@ namespace Belvolio.Tests
             });
             AndroidHost.Host.Launch();
         }
+
+        /// <summary>Starts the app onboarded and signed in as demo, and waits for the main page's News tab.</summary>
+        public async Task StartOnNewsAsync()
+        {
+            await StartAsync(onboarded: true, signedIn: true);
+            Assert.True(AndroidHost.Host.WaitFor(() => Xamarin.Forms.Platform.Android.Platform.CurrentPage is Belvolio.Cydelia.App.Views.NewsPage));
+        }
+
+        public CydeliaApi.User Demo => Api.Store.Users.First(u => u.Username == "demo");
 
         /// <summary>Asks until the condition holds, for up to ten seconds.</summary>
         public static async Task<bool> EventuallyAsync(Func<Task<bool>> condition)

@@ -20,18 +20,10 @@ namespace Belvolio.Tests
 
         public ProfileJobTests(HostFixture fixture) { mFixture = fixture; }
 
-        private CydeliaApi.User Demo => mFixture.Api.Store.Users.First(u => u.Username == "demo");
-
-        private async Task StartSignedInAsync()
-        {
-            await mFixture.StartAsync(onboarded: true, signedIn: true);
-            Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
-        }
-
         [Fact]
         public async Task AnOwnVideosTitleQuestionAndTagsAreSaved()
         {
-            await StartSignedInAsync();
+            await mFixture.StartOnNewsAsync();
             Do("menu", "tap MY VIDEOS");
             WaitForText("1. South Club | Video 3");
             Do("select 1");
@@ -49,7 +41,7 @@ namespace Belvolio.Tests
             await mFixture.StartAsync(onboarded: false);
             Do("tap GET STARTED", "tap SIGN UP", "submit demo demo123");
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is PersonaliseOnboardPage));
-            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.PushId != null && Demo.PushId == Host.Run(() => Settings.FCMPushRegId))));
+            Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.PushId != null && mFixture.Demo.PushId == Host.Run(() => Settings.FCMPushRegId))));
 
             Do("push New club video | Watch it now | channelSlug=north-club contentId=2");
             Assert.Contains("[notification] New club video: Watch it now", Host.Describe());
@@ -62,24 +54,24 @@ namespace Belvolio.Tests
         [Fact]
         public async Task SettingsOpenThePrivacyPageInTheWebView()
         {
-            await StartSignedInAsync();
+            await mFixture.StartOnNewsAsync();
             Assert.Contains("[web: https://help.videohub.test/privacy]", Do("menu", "tap SETTINGS", "tap PRIVACY POLICY"));
         }
 
         [Fact]
         public async Task TheProfileIsSavedAndThePasswordChangeChecksItsFields()
         {
-            await StartSignedInAsync();
+            await mFixture.StartOnNewsAsync();
             Do("menu", "tap PROFILE", "type 1 Demo Person", "tap SAVE");
-            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.Name == "Demo Person")));
+            Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.Name == "Demo Person")));
 
             Do("menu", "tap PROFILE", "tap ContentView", "type 1 demo123", "type 2 newpass1", "type 3 newpass2", "tap DONE");
             Assert.Contains("New Password and Confirm Password do not match", Host.Describe());
             Do("type 1 wrong", "type 3 newpass1", "tap DONE");
-            Assert.Equal("demo123", Demo.Password);
+            Assert.Equal("demo123", mFixture.Demo.Password);
             Do("type 1 demo123", "tap DONE");
-            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.Password == "newpass1")));
-            Demo.Password = "demo123";
+            Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.Password == "newpass1")));
+            mFixture.Demo.Password = "demo123";
         }
 
         [Fact]
@@ -103,11 +95,11 @@ namespace Belvolio.Tests
             var photo = Path.Combine(Path.GetTempPath(), $"photo-{Guid.NewGuid():N}.png");
             File.WriteAllBytes(photo, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 4, 176, 0, 0, 3, 32, 8, 2, 0, 0, 0 });
             Plugin.Media.MediaImplementation.PhotoPath = photo;
-            await StartSignedInAsync();
+            await mFixture.StartOnNewsAsync();
             Do("menu", "tap PROFILE", "tap editPhotoIcon", "tap RoundedButton", "tap SAVE CHANGES");
-            Assert.True(await EventuallyAsync(() => Task.FromResult(Demo.ProfilePic != null)));
+            Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.ProfilePic != null)));
             // The square crop of the shorter side, 360 x 360, as a JPEG.
-            var uploaded = Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(Demo.ProfilePic));
+            var uploaded = Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(mFixture.Demo.ProfilePic));
             Assert.Equal((360, 360), (uploaded.Width, uploaded.Height));
         }
     }

@@ -26,7 +26,7 @@ namespace Belvolio.Tests
             Assert.Contains("[button: GET STARTED]", Host.Describe());
 
             // Onboarded and signed in before: the token is kept in the settings.
-            var token = (string)(await mFixture.Api.PasswordTokenAsync("demo", "demo123")).Body["access_token"];
+            var token = await mFixture.Api.AccessTokenAsync();
             // (ApiClient reads it once per process; this process starts the app twice.)
             Host.Run(() => { Settings.IsOnboarded = true; Settings.AuthAccessToken = token; ApiService.ApiClient.AuthKey = token; });
             Host.Launch();
