@@ -240,9 +240,10 @@ namespace Android.Runtime
 
         internal static IntPtr Member(IntPtr klass, string name, string signature)
         {
-            var key = Get(klass).Value + "." + name + signature;
+            var className = (string)Get(klass).Value;
+            var key = className + "." + name + signature;
             lock (sMembers)
-                return sMembers.TryGetValue(key, out var id) ? id : sMembers[key] = Add(new JMember { ClassName = (string)Get(klass).Value, Name = name, Signature = signature });
+                return sMembers.TryGetValue(key, out var id) ? id : sMembers[key] = Add(new JMember { ClassName = className, Name = name, Signature = signature });
         }
 
         /// <summary>The Java name of a managed type: its own [Register] name, or its nearest registered base's.</summary>
