@@ -96,7 +96,8 @@ namespace Belvolio.Cydelia.App.Components
 
 		private void OnAppSuspended(object sender, EventArgs e)
 		{
-			(BindingContext as VideoViewModel).isRequestedToPlay = false;
+			// A cell the list has let go of has no view model left.
+			if (BindingContext is VideoViewModel video) video.isRequestedToPlay = false;
 		}
 
 		protected override void OnAppearing()
