@@ -285,11 +285,12 @@ namespace AndroidHost
             return "";
         }
 
-        /// <summary>Pull to refresh on the page's list.</summary>
+        /// <summary>Pull to refresh on the page's list, which is pulled down from its top.</summary>
         private static string Refresh()
         {
             var list = Shown(Platform.CurrentPage).OfType<ListView>().FirstOrDefault(l => l.IsPullToRefreshEnabled);
             if (list == null) return "nothing to refresh";
+            ScrollTo(list, 0);
             ((IListViewController)list).SendRefreshing();
             return "";
         }
@@ -465,7 +466,8 @@ namespace AndroidHost
             }
         }
 
-        private static List<object> Items(ListView list) => list.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+        /// <summary>The list's items as the platform reads them: through its proxy, which hears of changes made on other threads on the main thread.</summary>
+        private static List<object> Items(ListView list) => ((ITemplatedItemsView<Cell>)list).TemplatedItems.ListProxy?.Cast<object>().ToList() ?? new List<object>();
 
         /// <summary>The rows on screen, numbered from 1, with their cells.</summary>
         private static IEnumerable<(int Row, Cell Cell)> VisibleRows(ListView list) =>
