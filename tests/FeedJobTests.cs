@@ -29,10 +29,34 @@ namespace Belvolio.Tests
         {
             await mFixture.StartOnNewsAsync();
             var page = Do("refresh");
-            Assert.Contains("[tabs: Clubs | News | ZENRIREL+]", page);
+            Assert.Contains("[tabs: Clubs | News | ZENRIREL+ | Trending]", page);
             Assert.Contains("1. Video 25", page);
             Assert.Contains("2. Video 26", page);
             Assert.DoesNotContain("3. ", page);
+        }
+
+        [Fact]
+        public async Task TheTrendingTabPagesAtTheEndRefreshesAndOpensAVideo()
+        {
+            await mFixture.StartOnNewsAsync();
+            Do("tap Trending");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is TrendingPage));
+            // The first page's last row on screen asks for the next page, the end of the list for the last.
+            Assert.Contains("(rows 1-10 of 20", WaitForText("(rows 1-10 of 20"));
+            Do("scroll");
+            Assert.Contains("(rows 11-20 of 28", WaitForText("of 28"));
+            Assert.Contains("  28. ", Do("scroll"));
+
+            // A refresh starts again from the first page.
+            Do("refresh");
+            Assert.Contains("(rows 1-10 of 20", WaitForText("(rows 1-10 of 20"));
+            var first = Host.Run(() => ((TrendingPage)Platform.CurrentPage).ViewModel.ItemList[0].Title);
+            Do("select 1");
+            Assert.True(Host.WaitFor(() => Platform.CurrentPage is VideoDetailsPage));
+            Assert.Contains(first, WaitForText(first));
+
+            // The rows the refresh let go of don't stop the app going to sleep, so it starts again.
+            await mFixture.StartOnNewsAsync();
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using AndroidHost;
 using Belvolio.Cydelia.App;
 using Belvolio.Cydelia.App.Services;
-using Belvolio.Cydelia.App.ViewModels;
 using Belvolio.Cydelia.App.Views;
 using Belvolio.Cydelia.App.Views.Onboarding;
 using Xamarin.Forms.Platform.Android;
@@ -32,23 +31,6 @@ namespace Belvolio.Tests
             Host.Launch();
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is LoadingPage, 3000));
             Assert.True(Host.WaitFor(() => Xamarin.Forms.Application.Current.MainPage is MenuPage));
-        }
-
-        [Fact]
-        public void TheTrendingViewModelLoadsTheFeedPageByPageAndRefreshes()
-        {
-            Host.Launch();
-            var trending = Host.Run(() => { var vm = new TrendingViewModel(); vm.LoadVideos(); return vm; });
-            Assert.True(Host.WaitFor(() => trending.ItemList?.Count == 10));
-            Assert.All(trending.ItemList, v => Assert.False(string.IsNullOrEmpty(v.Title)));
-
-            // The end of the list asks for the next pages, until the last; a refresh starts again.
-            Host.Run(() => trending.LoadMoreItemsCommand.Execute(null));
-            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 20));
-            Host.Run(() => trending.LoadMoreItemsCommand.Execute(null));
-            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 28 && trending.Page == 4));
-            Host.Run(() => trending.RefreshCommand.Execute(null));
-            Assert.True(Host.WaitFor(() => trending.ItemList.Count == 10 && trending.Page == 2));
         }
     }
 }
