@@ -123,7 +123,7 @@ namespace AndroidHost
             WaitIdle();
             sBrowserUrl = null;
             sBrowserHistory.Clear();
-            Run(() => { sTop.Clear(); sCells.Clear(); sOnScreen.Clear(); });
+            Run(() => { sTop.Clear(); sOnScreen.Clear(); });
             ActivityThread.Launch(typeof(Belvolio.Cydelia.App.Droid.SplashActivity).Assembly);
             WaitIdle();
             // Firebase issues the device's token once the app runs.
@@ -399,14 +399,13 @@ namespace AndroidHost
             var items = list == null ? new List<object>() : Items(list);
             if (!int.TryParse(arg, out int n) || n < 1 || n > items.Count) return $"no item {arg}";
             if (n - 1 < Top(list) || n - 1 >= Top(list) + Rows) ScrollTo(list, n - 1);
-            list.NotifyRowTapped(n - 1, CellFor(list, items[n - 1]));
+            list.NotifyRowTapped(n - 1, Cells(list)[n - 1]);
             return "";
         }
 
         /// <summary>Rows of a list on one screen.</summary>
         public const int Rows = 10;
         private static readonly Dictionary<ListView, int> sTop = new Dictionary<ListView, int>();
-        private static readonly Dictionary<ListView, Dictionary<object, Cell>> sCells = new Dictionary<ListView, Dictionary<object, Cell>>();
         private static readonly HashSet<Cell> sOnScreen = new HashSet<Cell>();
 
         private static int Top(ListView list) => sTop.TryGetValue(list, out int top) ? top : 0;
@@ -439,7 +438,11 @@ namespace AndroidHost
                     foreach (var (_, cell) in VisibleRows(list))
                     {
                         now.Add(cell);
-                        if (!sOnScreen.Contains(cell)) { list.SendCellAppearing(cell); cell.SendAppearing(); }
+                        if (sOnScreen.Contains(cell)) continue;
+                        // The platform makes a row's native views when it lays the row out.
+                        if (cell is ViewCell viewCell && viewCell.View != null) Platform.CreateRenderers(viewCell.View);
+                        list.SendCellAppearing(cell);
+                        cell.SendAppearing();
                     }
             foreach (var gone in sOnScreen.Where(c => !now.Contains(c)).ToList())
             {
@@ -466,25 +469,15 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>The list's items as the platform reads them: through its proxy, which hears of changes made on other threads on the main thread.</summary>
-        private static List<object> Items(ListView list) => ((ITemplatedItemsView<Cell>)list).TemplatedItems.ListProxy?.Cast<object>().ToList() ?? new List<object>();
+        /// <summary>The list's rows as the platform reads them: Xamarin.Forms' templated items, which make each
+        /// item's cell from the list's template once and hear of changes made on other threads on the main thread.</summary>
+        private static ITemplatedItemsList<Cell> Cells(ListView list) => ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+
+        private static List<object> Items(ListView list) => Cells(list).ListProxy?.Cast<object>().ToList() ?? new List<object>();
 
         /// <summary>The rows on screen, numbered from 1, with their cells.</summary>
         private static IEnumerable<(int Row, Cell Cell)> VisibleRows(ListView list) =>
-            Items(list).Select((item, i) => (Row: i + 1, Item: item)).Skip(Top(list)).Take(Rows).Select(r => (r.Row, CellFor(list, r.Item)));
-
-        /// <summary>The row for the item, made from the list's template as the platform makes it.</summary>
-        private static Cell CellFor(ListView list, object item)
-        {
-            if (!sCells.TryGetValue(list, out var cells)) sCells[list] = cells = new Dictionary<object, Cell>();
-            if (cells.TryGetValue(item, out var kept)) return kept;
-            var template = list.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, list) : list.ItemTemplate;
-            var cell = template?.CreateContent() as Cell ?? new TextCell { Text = item?.ToString() };
-            cell.BindingContext = item;
-            cell.Parent = list;
-            if (cell is ViewCell viewCell && viewCell.View != null) Platform.CreateRenderers(viewCell.View);
-            return cells[item] = cell;
-        }
+            Enumerable.Range(Top(list), Math.Max(0, Math.Min(Rows, Items(list).Count - Top(list)))).Select(i => (i + 1, Cells(list)[i]));
 
         /// <summary>A video view's source and status (the app's players have both).</summary>
         private static string VideoLine(View video) =>
