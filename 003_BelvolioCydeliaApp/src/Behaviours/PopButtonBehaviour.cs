@@ -4,12 +4,14 @@ namespace Belvolio.Cydelia.App.Behaviours
 {
 	public class PopButtonBehaviour : Behavior<View>
 	{
+		private TapGestureRecognizer mRecogniser;
+
 		protected override void OnAttachedTo(View view)
 		{
 			base.OnAttachedTo(view);
 
 			// On Button Tapped, pop
-			var recogniser = new TapGestureRecognizer();
+			var recogniser = mRecogniser = new TapGestureRecognizer();
 
 			// Grow to 110% and then back, each step AnimationTimeMS (100 ms), so one tap pops for
 			// about 200 ms.
@@ -30,6 +32,8 @@ namespace Belvolio.Cydelia.App.Behaviours
 
 		protected override void OnDetachingFrom(View view)
 		{
+			view.GestureRecognizers.Remove(mRecogniser);
+			mRecogniser = null;
 			base.OnDetachingFrom(view);
 		}
 	}
