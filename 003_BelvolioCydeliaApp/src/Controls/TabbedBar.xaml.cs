@@ -151,7 +151,7 @@ namespace Belvolio.Cydelia.App.Controls
 
         Label UnselectedTabLabel
         {
-            get { return (SelectedTab == 1 ? lblTab2 : lblTab1); }
+            get { return (SelectedTab == 0 ? lblTab2 : lblTab1); }
         }
     }
 }
