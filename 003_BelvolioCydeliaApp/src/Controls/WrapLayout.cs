@@ -93,6 +93,7 @@ namespace Belvolio.Cydelia.App.Controls
 				{
 					xi = 0;
 					yi += yh;
+					yh = 0;
 					if (row.Count > 0)
 					{
 						rs.Add(row);
