@@ -26,7 +26,7 @@ namespace Belvolio.Cydelia.App.Helpers
             {
                 return FormatTimeAgo(span.Days/7, "week");
             }
-            if (span.Days > 1 && DateTime.UtcNow.Date > date.Value.Date.AddDays(1))
+            if (span.Days >= 1 && DateTime.UtcNow.Date > date.Value.Date.AddDays(1))
             {
                 return FormatTimeAgo(span.Days, "day");
             }
