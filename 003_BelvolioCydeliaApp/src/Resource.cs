@@ -46,7 +46,7 @@ namespace Belvolio.Cydelia.App
                         new Setter() { Property = VisualElement.WidthRequestProperty, Value = 50 },
                         new Setter() { Property = VisualElement.HeightRequestProperty, Value = 50 },
                         new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
-                        new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
+                        new Setter() { Property = View.VerticalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
                     }
                 },
                 [PlayTransparentButtonStyle] = new Style(typeof(Image))
@@ -61,7 +61,7 @@ namespace Belvolio.Cydelia.App
                         new Setter() { Property = VisualElement.WidthRequestProperty, Value = 40 },
                         new Setter() { Property = VisualElement.HeightRequestProperty, Value = 40 },
                         new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
-                        new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
+                        new Setter() { Property = View.VerticalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
                     }
                 },
                 [PauseButtonStyle] = new Style(typeof(Image))
@@ -76,7 +76,7 @@ namespace Belvolio.Cydelia.App
                         new Setter() { Property = VisualElement.WidthRequestProperty, Value = 40 },
                         new Setter() { Property = VisualElement.HeightRequestProperty, Value = 40 },
                         new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
-                        new Setter() { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
+                        new Setter() { Property = View.VerticalOptionsProperty, Value = LayoutOptions.CenterAndExpand },
                     }
                 },
                 [FullscreenButtonStyle] = new Style(typeof(Image))
