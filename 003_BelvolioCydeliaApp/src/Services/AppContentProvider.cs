@@ -59,7 +59,9 @@ namespace Belvolio.Cydelia.App.Services {
                 var loadResult = await ApiService.GetAppContent().ConfigureAwait(false);
                 foreach (var item in loadResult) {
                     // Later items with the same key overwrite earlier ones.
-                    sAppContentDict[item.Key] = item.SerializedValue;
+                    lock (sAppContentDict) {
+                        sAppContentDict[item.Key] = item.SerializedValue;
+                    }
                 }
             } catch (Exception) {
                 sLoadFailed = true;
@@ -81,10 +83,12 @@ namespace Belvolio.Cydelia.App.Services {
             if (!sLoaded & throwOnNotLoaded) {
                 throw new InvalidOperationException();
             }
-            if (!sAppContentDict.TryGetValue(key, out var result)) {
-                return null;
+            lock (sAppContentDict) {
+                if (!sAppContentDict.TryGetValue(key, out var result)) {
+                    return null;
+                }
+                return result;
             }
-            return result;
         }
 
         public static bool LoadingFinshed {
@@ -131,10 +135,10 @@ namespace Belvolio.Cydelia.App.Services {
         }
 
         public static string RegisterPageVideoLimitMessage {
-            // A missing key makes GetValue return null, so Replace would throw here.
+            // A missing key makes GetValue return null, and then this returns null too.
             get { 
                 return GetValue(cRegisterPageVideoLimitMessageKey)
-                    .Replace("{GuestVideoLimit}", 20.ToString());
+                    ?.Replace("{GuestVideoLimit}", 20.ToString());
             }
         }
 
