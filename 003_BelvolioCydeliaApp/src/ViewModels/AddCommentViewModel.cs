@@ -50,9 +50,9 @@ namespace Belvolio.Cydelia.App.ViewModels
 		}
 		public int CommentCharsRemaining
 		{
-			// Counts against 140 characters. With null text the subtraction gives null and ??
-			// returns 0, so "" gives 140 but null gives 0.
-			get { return 140 - CommentText?.Length  ?? 0; }
+			// Counts against 140 characters. Null text counts as zero characters, so both ""
+			// and null give 140.
+			get { return 140 - (CommentText?.Length ?? 0); }
 		}
     }
 }
