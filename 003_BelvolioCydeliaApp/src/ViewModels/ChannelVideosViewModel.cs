@@ -73,7 +73,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 		{
 			// Suspending the app clears the started flag so the first video can auto-play again
 			// after returning.
-			App.Current.Suspended += OnAppSuspended;
+			SuspendedRelay<ChannelVideosViewModel>.Subscribe(this, (vm, s, e) => vm.OnAppSuspended(s, e));
 		}
 
 		void OnAppSuspended (object sender, EventArgs e)
