@@ -40,8 +40,8 @@ namespace Belvolio.Cydelia.App.ViewModels {
 			if (!string.IsNullOrWhiteSpace(UserName)) {
 				try {
 					using (new Busy(this)) {
+						await ApiService.UpdateProfile(Globals.UserProfile.Name, Globals.UserProfile.Email, UserName);
 						Globals.UserProfile.Username = UserName;
-						await ApiService.UpdateProfile(Globals.UserProfile.Name, Globals.UserProfile.Email, Globals.UserProfile.Username);
 					}
 				} catch (Exception) {
 					await App.Current.MainPage.DisplayAlert("User Profile", "Unable to save user profile; please try later", "OK");
