@@ -53,9 +53,10 @@ namespace Belvolio.Cydelia.App.ViewModels.User {
 				}
 			} catch (Exception ex) {
 				ErrorMessage = $"Unable to save profile: {ex.Message}";
+				return;
 			}
 
-			// Navigates back even after a failed save, so the error message may not be seen on
+			// Navigates back only after a successful save, so the error message stays visible on
 			// this page.
 			await App.Current.NavigationService.GoBack();
 		}
