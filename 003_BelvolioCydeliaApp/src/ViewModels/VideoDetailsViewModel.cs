@@ -49,7 +49,7 @@ namespace Belvolio.Cydelia.App.ViewModels
                             }
                         }
                     }
-                    catch {}
+                    catch (Exception e) { ErrorMessage = $"Unable to load tags: {e.Message}"; }
                     finally { mIsLoading = false; }
                 }
             }
@@ -66,7 +66,7 @@ namespace Belvolio.Cydelia.App.ViewModels
             {
                 ErrorMessage = "Conversation Starter is required";
             }
-            else if (!Tags.Any(kvp => kvp.Value.IsSelected))
+            else if (Tags == null || !Tags.Any(kvp => kvp.Value.IsSelected))
             {
                 ErrorMessage = "At least one Tag is required";
             }
