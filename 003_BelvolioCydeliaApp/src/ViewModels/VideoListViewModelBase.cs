@@ -154,7 +154,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 					{
 						mPage = 1;
 					}
-					IList<T> vs = await mGetItems(mPage).ConfigureAwait(false);
+					IList<T> vs = await mGetItems(mPage);
 					if (vs?.Count > 0)
 					{
 						// A refresh builds a new list; load-more appends to the existing one and
