@@ -52,7 +52,10 @@ namespace Belvolio.Cydelia.App.ViewModels
             {
                 Url = await ApiService.GetVideoUrl(VideoID);
             }
-            catch { }
+            catch (Exception)
+            {
+                await App.Current.MainPage.DisplayAlert("Video", "Unable to get the video; please try later", "OK");
+            }
         }
 
         private int mPage = 1;
@@ -69,18 +72,14 @@ namespace Belvolio.Cydelia.App.ViewModels
             var busy = refresh ? new Busy(this, useSnowBall: false) : null;
             try
             {
-                if (refresh)
-                {
-                    mPage = 1;
-                }
-
-                var comments = await ApiService.GetVideoComments(VideoID, mPage);
+                var comments = await ApiService.GetVideoComments(VideoID, refresh ? 1 : mPage);
 
                 if (refresh)
                 {
                     // The new collection is created after the fetch succeeds, so a failed refresh
                     // leaves the old comments in place.
                     CommentsList = new ObservableCollection<VideoComment>();
+                    mPage = 1;
                 }
 
                 if ((comments?.Count ?? 0) > 0)
