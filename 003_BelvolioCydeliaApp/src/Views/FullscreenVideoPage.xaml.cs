@@ -55,6 +55,8 @@ namespace Belvolio.Cydelia.App.Views
 
             App.Current.AllowRotation = true;
 			App.Current.OrientationChanged += App_OrientationChanged;
+			App.Current.Suspended -= OnAppSuspended;
+			App.Current.Suspended += OnAppSuspended;
 
 			SetupOrientation(App.Current.DeviceOrientation);
 		}
@@ -76,6 +78,7 @@ namespace Belvolio.Cydelia.App.Views
 			App.Current.AllowRotation = false;
 			App.Current.IsImmersive = false;
 			App.Current.OrientationChanged -= App_OrientationChanged;
+			App.Current.Suspended -= OnAppSuspended;
 			// Rotation, immersive mode and the orientation handler are undone here so the pages
 			// shown next go back to portrait.
 			App.Current.PageOrientation = Belvolio.Utility.Orientation.Portrait;
