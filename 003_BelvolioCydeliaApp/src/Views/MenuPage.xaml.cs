@@ -56,7 +56,7 @@ namespace Belvolio.Cydelia.App.Views
             }
             catch (Exception ex)
             {
-
+                System.Diagnostics.Debug.WriteLine(ex);
             }
 
             // The menu closes after the push, and also when the item is unmapped or navigation
