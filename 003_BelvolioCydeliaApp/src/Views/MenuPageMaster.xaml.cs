@@ -84,7 +84,7 @@ namespace Belvolio.Cydelia.App.Views
                         // Relies on the row's Label x:Name matching the MenuItem name, e.g.
                         // MenuItem.MyVideos finds the label "MyVideos" and reports "MY VIDEOS".
                         var label = layout.FindByName<Label>(menuItem.ToString());
-                        text = label.Text;
+                        text = label?.Text ?? "";
                     }
 
                     MenuItemClicked?.Invoke(this, (menuItem, text));
