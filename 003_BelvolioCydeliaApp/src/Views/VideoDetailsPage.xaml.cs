@@ -59,8 +59,6 @@ namespace Belvolio.Cydelia.App.Views
                     }
                 }
             };
-
-            App.Current.Suspended += OnAppSuspended;
         }
 
         private void OnAppSuspended(object sender, EventArgs e)
@@ -102,6 +100,7 @@ namespace Belvolio.Cydelia.App.Views
             // Added here and removed in OnDisappearing, so repeated show and hide keeps one
             // subscription.
             App.Current.OrientationChanged += App_OrientationChanged;
+            App.Current.Suspended += OnAppSuspended;
         }
 
         /// <summary>
@@ -121,6 +120,7 @@ namespace Belvolio.Cydelia.App.Views
             cmpVideoView.VideoPlayer.Stop();
 
             App.Current.OrientationChanged -= App_OrientationChanged;
+            App.Current.Suspended -= OnAppSuspended;
             // Leaving the page always restores portrait, even if it was locked to landscape.
             App.Current.PageOrientation = Orientation.Portrait;
         }
