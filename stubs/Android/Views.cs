@@ -214,7 +214,7 @@ namespace Android.App
 {
     public enum NotificationPriority { Default = 0, High = 1 }
     [Flags]
-    public enum PendingIntentFlags { OneShot = 0x40000000 }
+    public enum PendingIntentFlags { UpdateCurrent = 0x08000000, OneShot = 0x40000000 }
 
     public class Notification : Java.Lang.Object
     {
@@ -223,15 +223,36 @@ namespace Android.App
         public PendingIntent ContentIntent { get; set; }
     }
 
+    /// <summary>
+    /// As on Android, one PendingIntent stands for a request code and an intent's action, data and
+    /// activity: asking again hands back the one already made, keeping its extras unless
+    /// UpdateCurrent is given, until a one-shot intent is sent.
+    /// </summary>
     public class PendingIntent : Java.Lang.Object
     {
-        private PendingIntent(Intent intent) { Intent = intent; }
-        public Intent Intent { get; }
+        private static readonly Dictionary<(int, string, string, Type), PendingIntent> sActive = new Dictionary<(int, string, string, Type), PendingIntent>();
+        private readonly (int, string, string, Type) mKey;
+        private readonly bool mOneShot;
 
-        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(intent);
+        private PendingIntent((int, string, string, Type) key, Intent intent, bool oneShot) { mKey = key; Intent = intent; mOneShot = oneShot; }
+        public Intent Intent { get; private set; }
+
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+        {
+            var key = (requestCode, intent.Action, intent.Data?.ToString(), intent.Component);
+            if (!sActive.TryGetValue(key, out var pending))
+                sActive[key] = pending = new PendingIntent(key, intent, flags.HasFlag(PendingIntentFlags.OneShot));
+            else if (flags.HasFlag(PendingIntentFlags.UpdateCurrent))
+                pending.Intent = intent;
+            return pending;
+        }
 
         /// <summary>What a tap on the notification does: starts the activity with the intent.</summary>
-        public void Send() => ActivityThread.StartActivity(Intent, null);
+        public void Send()
+        {
+            if (mOneShot) sActive.Remove(mKey);
+            ActivityThread.StartActivity(Intent, null);
+        }
     }
 
     /// <summary>The status bar's notifications, by id; a new one with the same id replaces the old.</summary>

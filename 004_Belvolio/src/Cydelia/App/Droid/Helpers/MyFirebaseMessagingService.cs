@@ -31,7 +31,7 @@ namespace Belvolio.Cydelia.App.Droid.Helpers
                 }
                 // The PendingIntent can fire only once, so tapping opens MainActivity with the
                 // extras copied onto the intent above.
-                var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot);
+                var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
                 var notificationBuilder = new Android.Support.V4.App.NotificationCompat.Builder(this)
                     .SetContentTitle(notification.Title)
                     .SetContentText(notification.Body)
