@@ -71,6 +71,14 @@ namespace Com.Google.Android.Exoplayer2
             SetState(SimpleExoPlayer.StateIdle);
         }
 
+        /// <summary>Frees the player: it stops, forgets its listeners and its media source.</summary>
+        public void release()
+        {
+            mListeners.Clear();
+            MediaUri = null;
+            stop();
+        }
+
         public float getVolume() => Volume;
         public void setVolume(float volume) => Volume = volume;
 

@@ -136,6 +136,7 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
                 mPlayer.RemoveListener(this);
 
                 mPlayer.Stop();
+                mPlayer.Release();
                 mPlayer = null;
             }
 
@@ -231,6 +232,8 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
             if (mPlayer != null)
             {
                 mPlayer.Stop();
+                mPlayer.RemoveListener(this);
+                mPlayer.Release();
                 mPlayer = null;
             }
         }
@@ -280,7 +283,7 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
         /// </summary>
         void IPlayerEventListener.OnPlayerStateChanged(bool playWhenReady, int playbackState)
         {
-            if (playWhenReady == true)
+            if (playWhenReady == true && playbackState != SimpleExoPlayer.StateIdle && playbackState != SimpleExoPlayer.StateEnded)
             {
                 ((global::Android.App.Activity)Context).Window.DecorView.RootView.KeepScreenOn = true;
             }
