@@ -49,8 +49,12 @@ namespace Belvolio.Cydelia.App.Droid.Services
 			int varY = (dblH - minDim) / 2;
 
 			Bitmap cropped = Bitmap.CreateBitmap(temp, varX, varY, minDim, minDim);
-			// The crop is a new bitmap, so the scaled copy can be released here.
-			temp.Recycle();
+			// CreateBitmap may return the same instance when no crop is needed, so only release
+			// the scaled copy when the crop is a new bitmap.
+			if (cropped != temp)
+			{
+				temp.Recycle();
+			}
 			temp = null;
 
 			return cropped;
@@ -81,6 +85,8 @@ namespace Belvolio.Cydelia.App.Droid.Services
 			}
 			catch (Exception)
 			{
+				output?.Dispose();
+				output = null;
 			}
 			finally
 			{
