@@ -150,9 +150,9 @@ namespace Belvolio.Utility
                     Orientation newOrientation = mLastOrientation;
                     int newDegrees = mLastDegrees;
                     // If the device returned to the already reported orientation during the delay,
-                    // nothing is raised. In precise mode the orientation stays Precise, so after
-                    // the first report this check skips further reports.
-                    if( newOrientation != mLastReportedOrientation )
+                    // nothing is raised. In precise mode the orientation stays Precise, so a change
+                    // of degrees from the last report is also reported.
+                    if( newOrientation != mLastReportedOrientation || (mPreciseMode && newDegrees != Degrees) )
                     {
                         OrientationChanged?.Invoke( this, ( newOrientation, newDegrees ) );
 
