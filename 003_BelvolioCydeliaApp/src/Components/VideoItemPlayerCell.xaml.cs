@@ -89,7 +89,7 @@ namespace Belvolio.Cydelia.App.Components
 						ctlVideoPlayer.ToggleMute();
 				};
 
-			App.Current.Suspended += OnAppSuspended;
+			SuspendedRelay<VideoItemPlayerCell>.Subscribe(this, (cell, s, e) => cell.OnAppSuspended(s, e));
 
 		}
 		#endregion

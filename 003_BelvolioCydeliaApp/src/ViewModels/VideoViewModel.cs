@@ -23,9 +23,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 
         public VideoViewModel()
         {
-            // Subscribes to the app-wide Suspended event and never unsubscribes, so the app keeps
-            // every instance alive.
-            App.Current.Suspended += OnAppSuspended;
+            SuspendedRelay<VideoViewModel>.Subscribe(this, (vm, s, e) => vm.OnAppSuspended(s, e));
         }
 
         private void OnAppSuspended(object sender, EventArgs e)
