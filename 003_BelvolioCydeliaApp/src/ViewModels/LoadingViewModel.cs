@@ -29,8 +29,7 @@ namespace Belvolio.Cydelia.App.ViewModels
                 {
                     if (!AppContentProvider.LoadingFinshed)
                     {
-                        // ConfigureAwait(false) means WelcomeMessage can be set off the UI thread.
-                        await AppContentProvider.LoadingAsync().ConfigureAwait(false);
+                        await AppContentProvider.LoadingAsync();
                     }
 
                     if (AppContentProvider.LoadingSucceeded)
