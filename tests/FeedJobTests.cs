@@ -156,7 +156,8 @@ namespace Belvolio.Tests
         {
             await mFixture.StartOnNewsAsync();
             WaitForText("[tap: 1. Label]");
-            Do("tap 1. Label");
+            // The counter starts at the 140 characters a comment may have.
+            Assert.Contains("\n140\n", Do("tap 1. Label"));
             Assert.IsType<CommentsPage>(Host.CurrentPage);
             Do("tap Grid");
             Assert.IsType<CommentsPage>(Host.CurrentPage);

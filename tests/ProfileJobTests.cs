@@ -33,6 +33,22 @@ namespace Belvolio.Tests
             Assert.True(await EventuallyAsync(() => Task.FromResult(video.Title == "Renamed video")));
             Assert.Equal("Who scored?", video.Description);
             Assert.Equal(new[] { 3L, 4L }, video.Tags.OrderBy(t => t));
+
+            // A video with no tags asks for one instead of stopping the app.
+            var untagged = mFixture.Api.Store.Videos.First(v => v.Id == 6);
+            lock (mFixture.Api.Store) untagged.Tags.Clear();
+            try
+            {
+                WaitForText("[alert] Update Metadata");
+                Do("ok", "back", "refresh");
+                WaitForText("1. South Club | Renamed video");
+                Do("select 2", "tap UPDATE");
+                Assert.Contains("At least one Tag is required", WaitForText("At least one Tag"));
+            }
+            finally
+            {
+                lock (mFixture.Api.Store) untagged.Tags.Add(3);
+            }
         }
 
         [Fact]
@@ -49,6 +65,10 @@ namespace Belvolio.Tests
             Assert.True(Host.WaitFor(() => Platform.CurrentPage is NewsPage));
             Do("tap notification");
             Assert.Contains("What do you think of video 2?", WaitForText("video 2?"));
+
+            // A second push before the first is opened replaces it, and opens its own video.
+            Do("back", "push Club video | Watch it | channelSlug=north-club contentId=4", "push Club video | Watch it | channelSlug=north-club contentId=5", "tap notification");
+            Assert.Contains("What do you think of video 5?", WaitForText("video 5?"));
         }
 
         [Fact]
@@ -64,6 +84,13 @@ namespace Belvolio.Tests
             await mFixture.StartOnNewsAsync();
             Do("menu", "tap PROFILE", "type 1 Demo Person", "tap SAVE");
             Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.Name == "Demo Person")));
+
+            // A username someone else holds is refused, and the page stays open with the reason.
+            lock (mFixture.Api.Store) if (!mFixture.Api.Store.Users.Any(u => u.Username == "holder")) mFixture.Api.Store.Register("Holder", "holder@videohub.test", "holder", "hold123");
+            Do("menu", "tap PROFILE", "type 2 holder", "tap SAVE");
+            Assert.Contains("Unable to save profile: That username or email is already registered", WaitForText("Unable to save profile"));
+            Assert.Equal("demo", mFixture.Demo.Username);
+            Do("back");
 
             Do("menu", "tap PROFILE", "tap ContentView", "type 1 demo123", "type 2 newpass1", "type 3 newpass2", "tap DONE");
             Assert.Contains("New Password and Confirm Password do not match", Host.Describe());
@@ -101,6 +128,12 @@ namespace Belvolio.Tests
             // The square crop of the shorter side, 360 x 360, as a JPEG.
             var uploaded = Android.Graphics.BitmapFactory.DecodeStream(new MemoryStream(mFixture.Demo.ProfilePic));
             Assert.Equal((360, 360), (uploaded.Width, uploaded.Height));
+
+            // A photo that is already 360 x 360 needs no crop and is uploaded as it is.
+            File.WriteAllBytes(photo, new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 1, 104, 0, 0, 1, 104, 8, 2, 0, 0, 0 });
+            lock (mFixture.Api.Store) mFixture.Demo.ProfilePic = null;
+            Do("menu", "tap PROFILE", "tap editPhotoIcon", "tap RoundedButton", "tap SAVE CHANGES");
+            Assert.True(await EventuallyAsync(() => Task.FromResult(mFixture.Demo.ProfilePic != null)));
         }
     }
 }

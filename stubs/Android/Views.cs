@@ -145,18 +145,22 @@ namespace Android.Graphics
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
             src.Width == dstWidth && src.Height == dstHeight ? src : new Bitmap(dstWidth, dstHeight);
 
+        /// <summary>As on Android, asking a decoded (immutable) bitmap for all of itself returns that same bitmap.</summary>
         public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height)
         {
             if (x < 0 || y < 0 || x + width > source.Width || y + height > source.Height)
                 throw new ArgumentException("x + width must be <= bitmap.width()");
-            return new Bitmap(width, height);
+            return x == 0 && y == 0 && width == source.Width && height == source.Height ? source : new Bitmap(width, height);
         }
 
-        public void Recycle() { }
+        public bool IsRecycled { get; private set; }
+        public void Recycle() => IsRecycled = true;
 
         /// <summary>Writes a JPEG header carrying the size, which BitmapFactory reads back.</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
+            if (IsRecycled)
+                throw new InvalidOperationException("Can't compress a recycled bitmap");
             byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xC0, 0, 17, 8, (byte)(Height >> 8), (byte)Height, (byte)(Width >> 8), (byte)Width, 3, 0xFF, 0xD9 };
             stream.Write(jpeg, 0, jpeg.Length);
             return true;
