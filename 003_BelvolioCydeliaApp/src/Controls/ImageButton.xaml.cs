@@ -62,8 +62,8 @@ namespace Belvolio.Cydelia.App.Controls
                 if (Command?.CanExecute(CommandParameter) ?? false) Command?.Execute(CommandParameter);
                 // Grows to 110% over 100 ms, then returns to 100% over 100 ms, about 200 ms in
                 // all.
-                await this.ScaleTo(1.1, 100);
-                await this.ScaleTo(1, 100);
+                await this.ScaleTo(1.1, Constants.AnimationTimeMS);
+                await this.ScaleTo(1, Constants.AnimationTimeMS);
             }
             catch { }
         }

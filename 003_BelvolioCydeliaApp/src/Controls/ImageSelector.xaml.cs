@@ -61,8 +61,8 @@ namespace Belvolio.Cydelia.App.Controls
 			// failures are swallowed.
 			try
 			{
-				await this.ScaleTo(1.1, 100);
-				await this.ScaleTo(1.0, 100);
+				await this.ScaleTo(1.1, Constants.AnimationTimeMS);
+				await this.ScaleTo(1.0, Constants.AnimationTimeMS);
 			}
 			catch
 			{

@@ -51,7 +51,7 @@ namespace Belvolio.Cydelia.App.Services {
             if (loading) {
                 //some one else is loading
                 while (!sLoaded) {
-                    await Task.Delay(150).ConfigureAwait(false);
+                    await Task.Delay(Constants.ShortDelayTimeMS).ConfigureAwait(false);
                 }
                 return;
             }
@@ -138,7 +138,7 @@ namespace Belvolio.Cydelia.App.Services {
             // A missing key makes GetValue return null, and then this returns null too.
             get { 
                 return GetValue(cRegisterPageVideoLimitMessageKey)
-                    ?.Replace("{GuestVideoLimit}", 20.ToString());
+                    ?.Replace("{GuestVideoLimit}", Constants.GuestVideoLimit.ToString());
             }
         }
 

@@ -24,7 +24,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 		public override async void LoadChannels ()
 		{
 			// Waits 1.5 s before handling deep links and restoring the last club.
-			await Task.Delay(1500);
+			await Task.Delay(Constants.LongDelayTimeMS);
 			HandleDeepLink();
 			var lastChannelId = Settings.LastClubsChannelID;
 			if ((lastChannelId > 0) && mInitialLoad)

@@ -68,7 +68,7 @@ namespace Belvolio.Cydelia.App.ViewModels {
 				MediaFile file = await CrossMedia.Current.PickPhotoAsync();
 
 				if (file != null) {
-					PhotoStream = DependencyService.Get<IPictureManagerService>().ConvertProfilePicture(file.GetStream(), 360);
+					PhotoStream = DependencyService.Get<IPictureManagerService>().ConvertProfilePicture(file.GetStream(), Constants.ProfilePicSize);
 				}
 			}
 		}

@@ -35,7 +35,7 @@ namespace Belvolio.Cydelia.App.ViewModels
         {
             await GetVideoUrl();
             // Short pause between fetching the URL and fetching comments.
-            await Task.Delay(150);
+            await Task.Delay(Constants.ShortDelayTimeMS);
             await GetVideoComments();
         }
 
@@ -140,7 +140,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 
                 // Waits 2 s and then checks that Liked is still set, so a quick tap and untap
                 // never reaches the server.
-                await Task.Delay(2000);
+                await Task.Delay(Constants.VoteSettleTimeMS);
                 if (!Liked) { return; }
 
                 using (new Busy(this, useSnowBall: false))
@@ -177,7 +177,7 @@ namespace Belvolio.Cydelia.App.ViewModels
                 mIsDisliking = true;
 
                 // Same 2 s settle window as for likes.
-                await Task.Delay(2000);
+                await Task.Delay(Constants.VoteSettleTimeMS);
                 if (!Disliked) { return; }
 
                 using (new Busy(this, useSnowBall: false))
@@ -440,7 +440,7 @@ namespace Belvolio.Cydelia.App.ViewModels
         /// Cuts titles longer than 50 characters to 50 and adds "...", e.g. 60 characters become
         /// 53.
         /// </summary>
-        public string FormattedTitle => (Title?.Length ?? 0 ) > 50 ? Title.Substring(0, 50) + "..." : Title;
+        public string FormattedTitle => (Title?.Length ?? 0 ) > Constants.MaxTitleLength ? Title.Substring(0, Constants.MaxTitleLength) + "..." : Title;
 
         public string FormattedDatePublished => TimeSpanFormatter.FormatTimeSpan(DatePublished);
 

@@ -40,7 +40,7 @@ namespace Belvolio.Cydelia.App.ViewModels.User {
 
 				if (file != null) {
 					// Scaled to 360 before upload; the original file stream is handed over here.
-					PhotoStream = DependencyService.Get<IPictureManagerService>().ConvertProfilePicture(file.GetStream(), 360);
+					PhotoStream = DependencyService.Get<IPictureManagerService>().ConvertProfilePicture(file.GetStream(), Constants.ProfilePicSize);
 				}
 			}
 		}

@@ -58,7 +58,7 @@ namespace Belvolio.Cydelia.App.Views.Onboarding
             base.OnBindingContextChanged();
 
             // Delay gives the page time to be attached to its parent before Parent is used.
-            await Task.Delay(150);
+            await Task.Delay(Constants.ShortDelayTimeMS);
 
             this.mCreateAccountPage = new CreateAccountOnboardPage();
 
