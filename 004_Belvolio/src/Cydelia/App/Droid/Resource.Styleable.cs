@@ -1,4 +1,4 @@
-// Declarations of the styleable arrays that Resource.2.Designer.cs fills and Resource.Designer.cs
+// Declarations of the styleable arrays that Resource.StyleableValues.Designer.cs fills and Resource.Designer.cs
 // hands to the libraries. aapt would make them from the libraries' attributes, which aren't here.
 #pragma warning disable 1591
 
