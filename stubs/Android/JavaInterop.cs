@@ -3,7 +3,7 @@
 // class that a stand-in implements in C# ([JavaClass]) runs that code; calls on other Java objects
 // return Java's default values; a Java call on an object made in C# (a listener the app hands to a
 // binding) reaches its managed method through the connector named in its [Register] attribute, as
-// Android's callable wrappers do. Only what the bindings in 001/002 call.
+// Android's callable wrappers do. Only what the ExoPlayer bindings call.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in of the ExoPlayer binding's event arguments, listener implementor and nested annotation
-// and listener interfaces that 001's classes name but the first commit doesn't hold (binding form).
+// and listener interfaces that the binding's classes name but the first commit doesn't hold (binding form).
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in of the ExoPlayer binding's IPlayerEventListenerInvoker, which 001's IPlayerEventListener names
+// Stand-in of the ExoPlayer binding's IPlayerEventListenerInvoker, which the binding's IPlayerEventListener names
 // in its connectors but the first commit doesn't hold (binding form): it wraps a Java listener, and its
 // handler is what a Java call of onPlayerStateChanged on a listener made in C# runs.
 using System;

@@ -1,6 +1,6 @@
-// Stand-in of the ExoPlayer binding's classes that 001 names but the first commit doesn't hold
+// Stand-in of the ExoPlayer binding's classes that the binding names but the first commit doesn't hold
 // (declarations in the binding's form; their Java side is the stand-in VM's, see stubs/Android/JavaInterop.cs).
-// Compiled into 001's assembly, as the full binding would hold them.
+// Compiled into the binding's assembly, as the full binding would hold them.
 using System;
 using Android.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in of the HLS binding's HlsMediaSource, which 002 doesn't hold, and of its Java side: the Java
+// Stand-in of the HLS binding's HlsMediaSource, which the HLS binding doesn't hold, and of its Java side: the Java
 // object keeps the playlist URI it was made with, which the stand-in player (Core/JavaPlayer.cs) plays.
 using System;
 using Android.Runtime;

@@ -1,5 +1,5 @@
-// Stand-in of the HLS binding's playlist classes that 002 names but the first commit doesn't hold
-// (declarations in the binding's form). Compiled into 002's assembly, as the full binding would hold them.
+// Stand-in of the HLS binding's playlist classes that the HLS binding names but the first commit doesn't hold
+// (declarations in the binding's form). Compiled into the HLS binding's assembly, as the full binding would hold them.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,5 @@
-// Stand-in of the ExoPlayer UI library's PlayerView (not in 001/002): a view that keeps the player it
-// shows and whether its playback controls are used; nothing is drawn. Compiled into 001's assembly.
+// Stand-in of the ExoPlayer UI library's PlayerView (not in the ExoPlayer bindings): a view that keeps the player it
+// shows and whether its playback controls are used; nothing is drawn. Compiled into the ExoPlayer binding's assembly.
 using Android.Content;
 using Android.Widget;
 
