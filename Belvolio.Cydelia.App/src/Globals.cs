@@ -53,7 +53,7 @@ namespace Belvolio.Cydelia.App
                 // Only a non-empty slug notifies the app; setting null or "" clears the target
                 // silently.
                 if (!string.IsNullOrEmpty(value))
-                    (App.Current as App)?.OnPushReceived();
+                    App.Current?.OnPushReceived();
             }
         }
 
@@ -69,7 +69,7 @@ namespace Belvolio.Cydelia.App
                 sDeepLinkContentId = value;
                 // Only a positive ID notifies the app; setting 0 clears the target silently.
                 if (value > 0 )
-                    (App.Current as App)?.OnPushReceived();
+                    App.Current?.OnPushReceived();
             }
         }
     }

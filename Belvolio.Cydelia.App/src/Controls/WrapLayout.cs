@@ -19,9 +19,8 @@ namespace Belvolio.Cydelia.App.Controls
 		{
 			mLayoutCache = new Dictionary<View, SizeRequest>();
 
-			var lo = LayoutOptions.FillAndExpand;
-			HorizontalOptions = lo;
-			VerticalOptions = lo;
+			HorizontalOptions = LayoutOptions.FillAndExpand;
+			VerticalOptions = LayoutOptions.FillAndExpand;
 		}
 
 		protected override void OnChildMeasureInvalidated()
@@ -32,7 +31,7 @@ namespace Belvolio.Cydelia.App.Controls
 
 		protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
 		{
-			var rws = RowLayout(widthConstraint, heightConstraint, out double lastX, out double lastY);
+			RowLayout(widthConstraint, heightConstraint, out double lastX, out double lastY);
 			return new SizeRequest(new Size(lastX, lastY));
 		}
 
