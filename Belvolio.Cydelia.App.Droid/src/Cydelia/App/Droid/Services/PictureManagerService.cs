@@ -24,38 +24,38 @@ namespace Belvolio.Cydelia.App.Droid.Services
 
 			var height = loadedBitmap.Height;
 			var width = loadedBitmap.Width;
-			bool decR = width > height;
+			bool isWide = width > height;
 			// Integer math: 1200x800 with minDim 200 scales to 300x200, then the crop starts at x
 			// 50.
-			var dblW = decR ? minDim * width / height : minDim;
-			var dblH = decR ? minDim : minDim * height / width;
-			Bitmap temp = Bitmap.CreateScaledBitmap(loadedBitmap, dblW, dblH, true);
+			var scaledWidth = isWide ? minDim * width / height : minDim;
+			var scaledHeight = isWide ? minDim : minDim * height / width;
+			Bitmap scaled = Bitmap.CreateScaledBitmap(loadedBitmap, scaledWidth, scaledHeight, true);
 
 
 			// CreateScaledBitmap may return the same instance when no scaling is needed, so only
 			// recycle the source when it differs.
-			if (temp != loadedBitmap)
+			if (scaled != loadedBitmap)
 			{
 				loadedBitmap.Recycle();
 				loadedBitmap = null;
 			}
 
-			if (temp == null)
+			if (scaled == null)
 			{
 				return null;
 			}
 
-			int varX = (dblW - minDim) / 2;
-			int varY = (dblH - minDim) / 2;
+			int cropX = (scaledWidth - minDim) / 2;
+			int cropY = (scaledHeight - minDim) / 2;
 
-			Bitmap cropped = Bitmap.CreateBitmap(temp, varX, varY, minDim, minDim);
+			Bitmap cropped = Bitmap.CreateBitmap(scaled, cropX, cropY, minDim, minDim);
 			// CreateBitmap may return the same instance when no crop is needed, so only release
 			// the scaled copy when the crop is a new bitmap.
-			if (cropped != temp)
+			if (cropped != scaled)
 			{
-				temp.Recycle();
+				scaled.Recycle();
 			}
-			temp = null;
+			scaled = null;
 
 			return cropped;
 		}
