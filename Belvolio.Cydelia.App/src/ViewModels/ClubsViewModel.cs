@@ -20,14 +20,14 @@ namespace Belvolio.Cydelia.App.ViewModels
 		/// <summary>
 		/// Static, so restoring the last club happens only once per process, not once per instance.
 		/// </summary>
-		private static bool mInitialLoad = true;
+		private static bool sInitialLoad = true;
 		public override async void LoadChannels ()
 		{
 			// Waits 1.5 s before handling deep links and restoring the last club.
 			await Task.Delay(Constants.LongDelayTimeMS);
 			HandleDeepLink();
 			var lastChannelId = Settings.LastClubsChannelID;
-			if ((lastChannelId > 0) && mInitialLoad)
+			if ((lastChannelId > 0) && sInitialLoad)
 			{
 				var lastClub = await ApiService.GetChannelByID(lastChannelId);
 				if (lastClub != null)
@@ -37,7 +37,7 @@ namespace Belvolio.Cydelia.App.ViewModels
 				}
 			}
 			base.LoadChannels();
-			mInitialLoad = false;
+			sInitialLoad = false;
 		}
 
 		protected override void ViewItemDetails(VideoViewModel item)

@@ -32,7 +32,7 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
 		/// Static, so every renderer instance shares one bandwidth estimate for adaptive track
 		/// selection.
 		/// </summary>
-		private static readonly Com.Google.Android.Exoplayer2.Upstream.DefaultBandwidthMeter mBandwidthMeter = new Com.Google.Android.Exoplayer2.Upstream.DefaultBandwidthMeter();
+		private static readonly Com.Google.Android.Exoplayer2.Upstream.DefaultBandwidthMeter sBandwidthMeter = new Com.Google.Android.Exoplayer2.Upstream.DefaultBandwidthMeter();
 		private PlayerView mPlayerView;
 		private SimpleExoPlayer mPlayer;
 		private EventLogger mEventLogger;
@@ -152,7 +152,7 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
         {
             if (this.mPlayer == null)
             {
-                var trackSelector = new DefaultTrackSelector(new Com.Google.Android.Exoplayer2.Trackselection.AdaptiveTrackSelection.Factory(mBandwidthMeter));
+                var trackSelector = new DefaultTrackSelector(new Com.Google.Android.Exoplayer2.Trackselection.AdaptiveTrackSelection.Factory(sBandwidthMeter));
                 mEventLogger = new EventLogger(trackSelector);
 
                 mPlayer = ExoPlayerFactory.NewSimpleInstance(Context, trackSelector);
@@ -185,8 +185,8 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
                     Handler mainHandler = new Handler();
                     String userAgent = "ZENRIRELAndroid";
 
-                    DefaultDataSourceFactory dataSourceFactory = new DefaultDataSourceFactory(Context, mBandwidthMeter,
-                                                                                            new DefaultHttpDataSourceFactory(userAgent, mBandwidthMeter));
+                    DefaultDataSourceFactory dataSourceFactory = new DefaultDataSourceFactory(Context, sBandwidthMeter,
+                                                                                            new DefaultHttpDataSourceFactory(userAgent, sBandwidthMeter));
                     
                     HlsMediaSource hlsMediaSource = new HlsMediaSource(hls, dataSourceFactory, mainHandler, mEventLogger);
                     mPlayer.Prepare(hlsMediaSource);
