@@ -31,7 +31,7 @@ namespace Belvolio.Cydelia.App
         {
             do
             {
-                if (!AppContentProvider.LoadingFinshed)
+                if (!AppContentProvider.LoadingFinished)
                 {
                     await AppContentProvider.LoadingAsync();
                 }

@@ -91,7 +91,7 @@ namespace Belvolio.Cydelia.App.Services {
             }
         }
 
-        public static bool LoadingFinshed {
+        public static bool LoadingFinished {
             get { return sLoaded; }
         }
 

@@ -27,7 +27,7 @@ namespace Belvolio.Cydelia.App.ViewModels
                 mLoading = true;
                 try
                 {
-                    if (!AppContentProvider.LoadingFinshed)
+                    if (!AppContentProvider.LoadingFinished)
                     {
                         await AppContentProvider.LoadingAsync();
                     }

@@ -27,7 +27,7 @@ namespace Belvolio.Cydelia.App.ViewModels {
 			try {
 				mLoading = true;
 
-				if (!AppContentProvider.LoadingFinshed) {
+				if (!AppContentProvider.LoadingFinished) {
 					await AppContentProvider.LoadingAsync();
 				}
 
