@@ -1,5 +1,5 @@
 // Stand-in of the rest of the ExoPlayer binding's SimpleExoPlayer, the members that SimpleExoPlayer.cs and
-// SimpleExoPlayer.2.cs don't hold (its Player, ExoPlayer, VideoComponent and TextComponent members and its
+// SimpleExoPlayer.VideoListener.cs don't hold (its Player, ExoPlayer, VideoComponent and TextComponent members and its
 // volume), as JNI calls by name; the Java side they reach is the stand-in player in JavaPlayer.cs.
 using System;
 using Android.Runtime;
