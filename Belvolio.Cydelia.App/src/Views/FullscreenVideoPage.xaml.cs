@@ -25,10 +25,6 @@ namespace Belvolio.Cydelia.App.Views
         protected override void Initialise()
 		{
 			InitializeComponent ();
-
-            // Pauses playback when the app is suspended.
-            App.Current.Suspended += OnAppSuspended;
-
 		}
 
 		protected override void OnAppearing ()
@@ -55,7 +51,7 @@ namespace Belvolio.Cydelia.App.Views
 
             App.Current.AllowRotation = true;
 			App.Current.OrientationChanged += App_OrientationChanged;
-			App.Current.Suspended -= OnAppSuspended;
+			// Pauses playback when the app is suspended while the page is shown.
 			App.Current.Suspended += OnAppSuspended;
 
 			SetupOrientation(App.Current.DeviceOrientation);
