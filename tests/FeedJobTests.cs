@@ -36,6 +36,21 @@ namespace Belvolio.Tests
         }
 
         [Fact]
+        public async Task TheNewsListReportsItsTopRowAfterReplacingAPlainList()
+        {
+            await mFixture.StartOnNewsAsync();
+            Assert.Equal(1, Host.Run(() =>
+            {
+                var list = (Belvolio.Cydelia.App.Controls.VideoPagingListView)Platform.CurrentPage.FindByName("ctlPagingListView");
+                var renderer = new ScrollListViewRenderer(Xamarin.Forms.Forms.Context);
+                renderer.SetElement(new Xamarin.Forms.ListView());
+                renderer.SetElement(list);
+                renderer.Control.OnScroll(1, 1, 2);
+                return list.TopItemIndex;
+            }));
+        }
+
+        [Fact]
         public async Task TheTrendingTabPagesAtTheEndRefreshesAndOpensAVideo()
         {
             await mFixture.StartOnNewsAsync();

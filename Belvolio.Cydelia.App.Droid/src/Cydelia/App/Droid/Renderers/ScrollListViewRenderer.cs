@@ -34,7 +34,7 @@ namespace Belvolio.Cydelia.App.Droid.Renderers
 				Control.Scroll += ControlScroll;
 			}
 
-			if (e.OldElement != null)
+			if (e.OldElement is VideoPagingListView)
 			{
 				Control.Scroll -= ControlScroll;
 			}
